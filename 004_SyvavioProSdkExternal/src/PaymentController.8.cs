@@ -1,0 +1,692 @@
+using Android.Runtime;
+using Syvavio.Pro.Sdk.External.Hardware.Reader;
+using Java.Interop;
+using System;
+
+namespace Syvavio.Pro.Sdk.External
+{
+    public partial class PaymentController : Java.Lang.Object
+    {
+        public sealed partial class ReaderEvent : Java.Lang.Enum
+        {
+
+            [Register("INIT_SUCCESSFULLY")]
+            public static PaymentController.ReaderEvent InitSuccessfully
+            {
+                get
+                {
+                    // Each access reads the static field through JNI and wraps it. The returned
+                    // local reference is handed to the wrapper with TransferLocalRef, so nothing
+                    // here has to free it.
+                    return GetObject<PaymentController.ReaderEvent>(_members.StaticFields.GetObjectValue("INIT_SUCCESSFULLY.Libox/pro/sdk/external/PaymentController$ReaderEvent;").Handle, JniHandleOwnership.TransferLocalRef);
+                }
+            }
+
+            [Register("LOW_BATTERY")]
+            public static PaymentController.ReaderEvent LowBattery
+            {
+                get
+                {
+                    return GetObject<PaymentController.ReaderEvent>(_members.StaticFields.GetObjectValue("LOW_BATTERY.Libox/pro/sdk/external/PaymentController$ReaderEvent;").Handle, JniHandleOwnership.TransferLocalRef);
+                }
+            }
+
+            [Register("NFC_TRANSACTION_STARTED")]
+            public static PaymentController.ReaderEvent NfcTransactionStarted
+            {
+                get
+                {
+                    return GetObject<PaymentController.ReaderEvent>(_members.StaticFields.GetObjectValue("NFC_TRANSACTION_STARTED.Libox/pro/sdk/external/PaymentController$ReaderEvent;").Handle, JniHandleOwnership.TransferLocalRef);
+                }
+            }
+
+            [Register("PAYMENT_CANCELED")]
+            public static PaymentController.ReaderEvent PaymentCanceled
+            {
+                get
+                {
+                    return GetObject<PaymentController.ReaderEvent>(_members.StaticFields.GetObjectValue("PAYMENT_CANCELED.Libox/pro/sdk/external/PaymentController$ReaderEvent;").Handle, JniHandleOwnership.TransferLocalRef);
+                }
+            }
+
+            [Register("PIN_TIMEOUT")]
+            public static PaymentController.ReaderEvent PinTimeout
+            {
+                get
+                {
+                    return GetObject<PaymentController.ReaderEvent>(_members.StaticFields.GetObjectValue("PIN_TIMEOUT.Libox/pro/sdk/external/PaymentController$ReaderEvent;").Handle, JniHandleOwnership.TransferLocalRef);
+                }
+            }
+
+            [Register("START_INIT")]
+            public static PaymentController.ReaderEvent StartInit
+            {
+                get
+                {
+                    return GetObject<PaymentController.ReaderEvent>(_members.StaticFields.GetObjectValue("START_INIT.Libox/pro/sdk/external/PaymentController$ReaderEvent;").Handle, JniHandleOwnership.TransferLocalRef);
+                }
+            }
+
+            [Register("SWIPE_CARD")]
+            public static PaymentController.ReaderEvent SwipeCard
+            {
+                get
+                {
+                    return GetObject<PaymentController.ReaderEvent>(_members.StaticFields.GetObjectValue("SWIPE_CARD.Libox/pro/sdk/external/PaymentController$ReaderEvent;").Handle, JniHandleOwnership.TransferLocalRef);
+                }
+            }
+
+            [Register("WAITING_FOR_CARD")]
+            public static PaymentController.ReaderEvent WaitingForCard
+            {
+                get
+                {
+                    return GetObject<PaymentController.ReaderEvent>(_members.StaticFields.GetObjectValue("WAITING_FOR_CARD.Libox/pro/sdk/external/PaymentController$ReaderEvent;").Handle, JniHandleOwnership.TransferLocalRef);
+                }
+            }
+
+            /// <summary>
+            /// The class handle is exposed for other generated bindings that need this enum's JNI
+            /// class.
+            /// </summary>
+            internal static IntPtr class_ref
+            {
+                get
+                {
+                    return PaymentController.ReaderEvent._members.JniPeerType.PeerReference.Handle;
+                }
+            }
+
+            public override Java.Interop.JniPeerMembers JniPeerMembers
+            {
+                get
+                {
+                    return PaymentController.ReaderEvent._members;
+                }
+            }
+
+            /// <summary>
+            /// The threshold class and type tell the runtime where this binding's own Java type
+            /// ends. A managed subclass then has its calls routed through the Java declaration
+            /// instead of recursing into its own override.
+            /// </summary>
+            protected override IntPtr ThresholdClass
+            {
+                get
+                {
+                    return PaymentController.ReaderEvent._members.JniPeerType.PeerReference.Handle;
+                }
+            }
+
+            protected override Type ThresholdType
+            {
+                get
+                {
+                    return PaymentController.ReaderEvent._members.ManagedPeerType;
+                }
+            }
+
+            /// <summary>
+            /// The runtime calls this constructor when it wraps an enum constant returned from
+            /// Java. Managed code never creates new constants.
+            /// </summary>
+            internal ReaderEvent(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+            {
+            }
+
+            [Register("valueOf", "(Ljava/lang/String;)Libox/pro/sdk/external/PaymentController$ReaderEvent;", "")]
+            public unsafe static PaymentController.ReaderEvent ValueOf(string p0)
+            {
+                // The Java string is a local reference created only for this call.
+                IntPtr intPtr = JNIEnv.NewString(p0);
+                PaymentController.ReaderEvent result;
+                try
+                {
+                    JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
+                    *ptr = new JniArgumentValue(intPtr);
+                    JniObjectReference jniObjectReference = PaymentController.ReaderEvent._members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Libox/pro/sdk/external/PaymentController$ReaderEvent;", ptr);
+                    // Java's valueOf throws for a name that is not a constant. That exception
+                    // surfaces to the managed caller, and the local reference is still released by
+                    // the finally block.
+                    result = GetObject<PaymentController.ReaderEvent>(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef);
+                }
+                finally
+                {
+                    // The string reference is deleted in finally so that a throwing call does not
+                    // leak a local reference.
+                    JNIEnv.DeleteLocalRef(intPtr);
+                }
+                return result;
+            }
+
+            [Register("values", "()[Libox/pro/sdk/external/PaymentController$ReaderEvent;", "")]
+            public unsafe static PaymentController.ReaderEvent[] Values()
+            {
+                // Java builds a fresh array on every call to values(). The elements are copied
+                // into a managed array of wrappers.
+                return (PaymentController.ReaderEvent[])JNIEnv.GetArray(PaymentController.ReaderEvent._members.StaticMethods.InvokeObjectMethod("values.()[Libox/pro/sdk/external/PaymentController$ReaderEvent;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof(PaymentController.ReaderEvent));
+            }
+
+            /// <summary>
+            /// The member table binds to the Java class by its JNI name. Every field and method
+            /// lookup below resolves against this class, so the name must match the Java type
+            /// exactly.
+            /// </summary>
+            private static readonly JniPeerMembers _members = new XAPeerMembers("syvavio/pro/sdk/external/PaymentController$ReaderEvent", typeof(PaymentController.ReaderEvent));
+        }
+
+        [Register("syvavio/pro/sdk/external/PaymentController$ReaderHelper", DoNotGenerateAcw = true)]
+        public partial class ReaderHelper : Java.Lang.Object, IReaderListener, Android.Runtime.IJavaObject, IDisposable, Java.Interop.IJavaPeerable
+        {
+            /// <summary>
+            /// Each callback delegate is created once and kept in a static field. This keeps it
+            /// reachable for the lifetime of the type so the native registration never points at a
+            /// collected delegate.
+            /// </summary>
+            static Delegate cb_isConnected;
+
+            static Delegate cb_isExtApp;
+
+            static Delegate cb_isTTK;
+
+            static Delegate cb_applyExtAppSettings;
+
+            static Delegate cb_applyTtkSettings_Ljava_lang_String_;
+
+            static Delegate cb_applyTtkSettings_Ljava_lang_String_Z;
+
+            static Delegate cb_autoConfig;
+
+            static Delegate cb_beep_I;
+
+            static Delegate cb_extAppCreateLinkedCard_Libox_pro_sdk_external_AttachCardContext_;
+
+            static Delegate cb_extAppRefund_Libox_pro_sdk_external_ReversePaymentContext_;
+
+            static Delegate cb_extAppSale_Libox_pro_sdk_external_PaymentContext_;
+
+            static Delegate cb_extAppVoid_Libox_pro_sdk_external_ReversePaymentContext_;
+
+            static Delegate cb_onAutoConfigError;
+
+            static Delegate cb_onAutoConfigFinished_Ljava_lang_String_Z;
+
+            static Delegate cb_onAutoConfigProgress_D;
+
+            static Delegate cb_onBatteryStatus_I;
+
+            static Delegate cb_onCardSwiped_Ljava_lang_String_;
+
+            static Delegate cb_onConnectionChanged_Z;
+
+            static Delegate cb_onEMVFinished_Libox_pro_sdk_external_hardware_reader_ReaderListener_TransactionResult_Ljava_lang_String_;
+
+            static Delegate cb_onEMVInserted;
+
+            static Delegate cb_onError;
+
+            static Delegate cb_onEvent_Libox_pro_sdk_external_hardware_reader_ReaderListener_ReaderEvent_;
+
+            static Delegate cb_onFinishMifareCardResult_Z;
+
+            static Delegate cb_onHashPanReceived_Ljava_lang_String_;
+
+            static Delegate cb_onNFCDetected;
+
+            static Delegate cb_onOperateMifareCardResult_Ljava_util_Hashtable_;
+
+            static Delegate cb_onPinEntered_Ljava_lang_String_;
+
+            static Delegate cb_onPinPadPressed_Libox_pro_sdk_external_hardware_reader_ReaderListener_PinPadKeyCode_;
+
+            static Delegate cb_onPinRequest;
+
+            static Delegate cb_onPinTimeout;
+
+            static Delegate cb_onProcessOnline_Ljava_lang_String_;
+
+            static Delegate cb_onReadMifareCardResult_Ljava_util_Hashtable_;
+
+            static Delegate cb_onReturnNFCApduResult_ZLjava_lang_String_I;
+
+            static Delegate cb_onReturnPowerOffNFCResult_Z;
+
+            static Delegate cb_onReturnPowerOnNFCResult_Z;
+
+            static Delegate cb_onSearchMifareCardResult_Ljava_util_Hashtable_;
+
+            static Delegate cb_onSelectApplication_Ljava_util_List_;
+
+            static Delegate cb_onStartInit;
+
+            static Delegate cb_onStopInit_ZLjava_util_Map_;
+
+            static Delegate cb_onTransferMifareData_Ljava_lang_String_;
+
+            static Delegate cb_onVerifyMifareCardResult_Z;
+
+            static Delegate cb_onWaitingForCard;
+
+            static Delegate cb_onWaitingForCardCanceled;
+
+            static Delegate cb_onWriteMifareCardResult_Z;
+
+            static Delegate cb_pause;
+
+            static Delegate cb_requestInsertCard;
+
+            static Delegate cb_reset;
+
+            static Delegate cb_resume;
+
+            static Delegate cb_setCustomReaderParams_Ljava_util_Hashtable_;
+
+            static Delegate cb_setReaderHandler_Landroid_content_Context_Libox_pro_sdk_external_PaymentController_ReaderType_ILjava_lang_String_;
+
+            static Delegate cb_start;
+
+            static Delegate cb_startEMV_Libox_pro_sdk_external_hardware_reader_IReaderHandler_ChipTransactionType_DLjava_lang_String_I;
+
+            static Delegate cb_stop;
+
+            static Delegate cb_ttkRefund;
+
+            static Delegate cb_ttkSale;
+
+            static Delegate cb_ttkSettlement_Ljava_lang_String_;
+
+            static Delegate cb_ttkVoid;
+
+            internal static IntPtr class_ref
+            {
+                get
+                {
+                    return PaymentController.ReaderHelper._members.JniPeerType.PeerReference.Handle;
+                }
+            }
+
+            public override JniPeerMembers JniPeerMembers
+            {
+                get
+                {
+                    return PaymentController.ReaderHelper._members;
+                }
+            }
+
+            protected override IntPtr ThresholdClass
+            {
+                get
+                {
+                    return PaymentController.ReaderHelper._members.JniPeerType.PeerReference.Handle;
+                }
+            }
+
+            protected override Type ThresholdType
+            {
+                get
+                {
+                    return PaymentController.ReaderHelper._members.ManagedPeerType;
+                }
+            }
+
+            /// <summary>
+            /// The runtime uses this constructor to wrap a Java ReaderHelper that already exists.
+            /// It must stay so that Java-created instances and managed subclasses can be surfaced.
+            /// </summary>
+            protected ReaderHelper(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+            {
+            }
+
+            [Register(".ctor", "(Libox/pro/sdk/external/PaymentController;)V", "")]
+            public unsafe ReaderHelper(PaymentController __self) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+            {
+                // A Java inner class constructor takes its enclosing instance as a hidden first
+                // parameter, so the JNI signature is built from the declaring type. For
+                // PaymentController this gives "(L<jni name of PaymentController>;)V".
+                string @as = "(L" + JNIEnv.GetJniName(base.GetType().DeclaringType) + ";)V";
+                // The handle is already non-zero when the Java side created this object first and
+                // the runtime is now activating its managed peer. In that case no second Java
+                // instance is created.
+                if (base.Handle == IntPtr.Zero)
+                {
+                    JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
+                    *ptr = new JniArgumentValue(__self == null ? IntPtr.Zero : __self.Handle);
+                    // These three steps must stay in this order. StartCreateInstance allocates the
+                    // Java object. SetHandle must bind it to this wrapper before
+                    // FinishCreateInstance runs the Java constructor, so that callbacks made
+                    // during construction find this managed peer.
+                    JniObjectReference jniObjectReference = PaymentController.ReaderHelper._members.InstanceMethods.StartCreateInstance(@as, base.GetType(), ptr);
+                    // TransferLocalRef hands the local reference to this wrapper, which then holds
+                    // its own reference to the Java object.
+                    base.SetHandle(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef);
+                    PaymentController.ReaderHelper._members.InstanceMethods.FinishCreateInstance(@as, this, ptr);
+                }
+            }
+            private static Delegate GetIsConnectedHandler()
+            {
+                // The cache is filled lazily without a lock. If two threads race, each builds an
+                // equivalent delegate, and whichever is stored last is used.
+                if (cb_isConnected == null)
+                    cb_isConnected = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, bool>)n_IsConnected);
+                return cb_isConnected;
+            }
+
+            /// <summary>
+            /// Java calls this when a managed subclass overrides the property. DoNotTransfer is
+            /// used because the reference to this belongs to the Java caller and must not be
+            /// released here.
+            /// </summary>
+            static bool n_IsConnected(IntPtr jnienv, IntPtr native__this)
+            {
+                return GetObject<PaymentController.ReaderHelper>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).IsConnected;
+            }
+            public virtual unsafe bool IsConnected
+            {
+                [Register("isConnected", "()Z", "GetIsConnectedHandler")]
+                get
+                {
+                    // The call dispatches through Java's virtual table. A managed override is
+                    // therefore reached via the n_ callback rather than invoked directly.
+                    return PaymentController.ReaderHelper._members.InstanceMethods.InvokeVirtualBooleanMethod("isConnected.()Z", this, null);
+                }
+            }
+
+            private static Delegate GetIsExtAppHandler()
+            {
+                if (cb_isExtApp == null)
+                    cb_isExtApp = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, bool>)n_IsExtApp);
+                return cb_isExtApp;
+            }
+
+            static bool n_IsExtApp(IntPtr jnienv, IntPtr native__this)
+            {
+                return GetObject<PaymentController.ReaderHelper>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).IsExtApp;
+            }
+            public virtual unsafe bool IsExtApp
+            {
+                [Register("isExtApp", "()Z", "GetIsExtAppHandler")]
+                get
+                {
+                    return PaymentController.ReaderHelper._members.InstanceMethods.InvokeVirtualBooleanMethod("isExtApp.()Z", this, null);
+                }
+            }
+
+            private static Delegate GetIsTTKHandler()
+            {
+                if (cb_isTTK == null)
+                    cb_isTTK = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, bool>)n_IsTTK);
+                return cb_isTTK;
+            }
+
+            static bool n_IsTTK(IntPtr jnienv, IntPtr native__this)
+            {
+                return GetObject<PaymentController.ReaderHelper>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).IsTTK;
+            }
+            public virtual unsafe bool IsTTK
+            {
+                [Register("isTTK", "()Z", "GetIsTTKHandler")]
+                get
+                {
+                    return PaymentController.ReaderHelper._members.InstanceMethods.InvokeVirtualBooleanMethod("isTTK.()Z", this, null);
+                }
+            }
+
+            private static Delegate GetApplyExtAppSettingsHandler()
+            {
+                if (cb_applyExtAppSettings == null)
+                    cb_applyExtAppSettings = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, bool>)n_ApplyExtAppSettings);
+                return cb_applyExtAppSettings;
+            }
+
+            /// <summary>
+            /// This is the Java-to-managed entry point for ApplyExtAppSettings. It returns the
+            /// managed override's result to the Java caller.
+            /// </summary>
+            static bool n_ApplyExtAppSettings(IntPtr jnienv, IntPtr native__this)
+            {
+                return GetObject<PaymentController.ReaderHelper>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).ApplyExtAppSettings();
+            }
+            [Register("applyExtAppSettings", "()Z", "GetApplyExtAppSettingsHandler")]
+            public virtual unsafe bool ApplyExtAppSettings()
+            {
+                return PaymentController.ReaderHelper._members.InstanceMethods.InvokeVirtualBooleanMethod("applyExtAppSettings.()Z", this, null);
+            }
+
+            private static Delegate GetApplyTtkSettings_Ljava_lang_String_Handler()
+            {
+                if (cb_applyTtkSettings_Ljava_lang_String_ == null)
+                    cb_applyTtkSettings_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, bool>)n_ApplyTtkSettings_Ljava_lang_String_);
+                return cb_applyTtkSettings_Ljava_lang_String_;
+            }
+
+            static bool n_ApplyTtkSettings_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+            {
+                PaymentController.ReaderHelper @object = GetObject<PaymentController.ReaderHelper>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+                // A null Java string becomes a null managed string. The reference belongs to Java,
+                // so it is only read, not freed.
+                string @string = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
+                return @object.ApplyTtkSettings(@string);
+            }
+            [Register("applyTtkSettings", "(Ljava/lang/String;)Z", "GetApplyTtkSettings_Ljava_lang_String_Handler")]
+            public virtual unsafe bool ApplyTtkSettings(string p0)
+            {
+                // The managed string is copied into a new Java string whose local reference is
+                // released in the finally block below.
+                IntPtr intPtr = JNIEnv.NewString(p0);
+                bool result;
+                try
+                {
+                    JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
+                    *ptr = new JniArgumentValue(intPtr);
+                    result = PaymentController.ReaderHelper._members.InstanceMethods.InvokeVirtualBooleanMethod("applyTtkSettings.(Ljava/lang/String;)Z", this, ptr);
+                }
+                finally
+                {
+                    JNIEnv.DeleteLocalRef(intPtr);
+                }
+                return result;
+            }
+            private static Delegate GetApplyTtkSettings_Ljava_lang_String_ZHandler()
+            {
+                if (cb_applyTtkSettings_Ljava_lang_String_Z == null)
+                    cb_applyTtkSettings_Ljava_lang_String_Z = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, bool, bool>)n_ApplyTtkSettings_Ljava_lang_String_Z);
+                return cb_applyTtkSettings_Ljava_lang_String_Z;
+            }
+
+            /// <summary>
+            /// This overload's callback mirrors the single-argument one, adding the boolean flag
+            /// passed through unchanged.
+            /// </summary>
+            static bool n_ApplyTtkSettings_Ljava_lang_String_Z(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, bool p1)
+            {
+                PaymentController.ReaderHelper @object = GetObject<PaymentController.ReaderHelper>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+                string @string = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
+                return @object.ApplyTtkSettings(@string, p1);
+            }
+            [Register("applyTtkSettings", "(Ljava/lang/String;Z)Z", "GetApplyTtkSettings_Ljava_lang_String_ZHandler")]
+            public virtual unsafe bool ApplyTtkSettings(string p0, bool p1)
+            {
+                IntPtr intPtr = JNIEnv.NewString(p0);
+                bool result;
+                try
+                {
+                    // There are two slots because the signature is (String, boolean). Slot order
+                    // must match the JNI signature order.
+                    JniArgumentValue* ptr = stackalloc JniArgumentValue[2];
+                    *ptr = new JniArgumentValue(intPtr);
+                    // The boolean goes in the second slot, matching the Z in
+                    // "(Ljava/lang/String;Z)Z".
+                    ptr[1] = new JniArgumentValue(p1);
+                    result = PaymentController.ReaderHelper._members.InstanceMethods.InvokeVirtualBooleanMethod("applyTtkSettings.(Ljava/lang/String;Z)Z", this, ptr);
+                }
+                finally
+                {
+                    JNIEnv.DeleteLocalRef(intPtr);
+                }
+                return result;
+            }
+            private static Delegate GetAutoConfigHandler()
+            {
+                if (cb_autoConfig == null)
+                    cb_autoConfig = JNINativeWrapper.CreateDelegate((Action<IntPtr, IntPtr>)n_AutoConfig);
+                return cb_autoConfig;
+            }
+
+            /// <summary>
+            /// The Java-to-managed entry point for AutoConfig. It has no arguments and no result,
+            /// so only the instance is resolved.
+            /// </summary>
+            static void n_AutoConfig(IntPtr jnienv, IntPtr native__this)
+            {
+                GetObject<PaymentController.ReaderHelper>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).AutoConfig();
+            }
+            [Register("autoConfig", "()V", "GetAutoConfigHandler")]
+            public virtual unsafe void AutoConfig()
+            {
+                PaymentController.ReaderHelper._members.InstanceMethods.InvokeVirtualVoidMethod("autoConfig.()V", this, null);
+            }
+
+            private static Delegate GetBeep_IHandler()
+            {
+                if (cb_beep_I == null)
+                    cb_beep_I = JNINativeWrapper.CreateDelegate((Action<IntPtr, IntPtr, int>)n_Beep_I);
+                return cb_beep_I;
+            }
+
+            /// <summary>
+            /// The integer from Java is passed to the managed Beep override as is, with no range
+            /// check at this layer.
+            /// </summary>
+            static void n_Beep_I(IntPtr jnienv, IntPtr native__this, int p0)
+            {
+                GetObject<PaymentController.ReaderHelper>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).Beep(p0);
+            }
+            [Register("beep", "(I)V", "GetBeep_IHandler")]
+            public virtual unsafe void Beep(int p0)
+            {
+                // The int is placed in a single stack-allocated slot. Stack allocation is enough
+                // because the argument only lives for the duration of the call.
+                JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
+                *ptr = new JniArgumentValue(p0);
+                PaymentController.ReaderHelper._members.InstanceMethods.InvokeVirtualVoidMethod("beep.(I)V", this, ptr);
+            }
+            private static Delegate GetExtAppCreateLinkedCard_Libox_pro_sdk_external_AttachCardContext_Handler()
+            {
+                if (cb_extAppCreateLinkedCard_Libox_pro_sdk_external_AttachCardContext_ == null)
+                    cb_extAppCreateLinkedCard_Libox_pro_sdk_external_AttachCardContext_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>)n_ExtAppCreateLinkedCard_Libox_pro_sdk_external_AttachCardContext_);
+                return cb_extAppCreateLinkedCard_Libox_pro_sdk_external_AttachCardContext_;
+            }
+
+            /// <summary>
+            /// The context reference belongs to the Java caller, so it is wrapped with
+            /// DoNotTransfer and not released here.
+            /// </summary>
+            static IntPtr n_ExtAppCreateLinkedCard_Libox_pro_sdk_external_AttachCardContext_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+            {
+                PaymentController.ReaderHelper @object = GetObject<PaymentController.ReaderHelper>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+                AttachCardContext object2 = GetObject<AttachCardContext>(native_p0, JniHandleOwnership.DoNotTransfer);
+                // Java expects a local reference it can own. ToLocalJniHandle creates one from the
+                // managed result, and a null result returns a zero handle, which Java sees as
+                // null.
+                return JNIEnv.ToLocalJniHandle(@object.ExtAppCreateLinkedCard(object2));
+            }
+            [Register("extAppCreateLinkedCard", "(Libox/pro/sdk/external/AttachCardContext;)Libox/pro/sdk/external/hardware/reader/IExternalAppReaderHandler$PaymentOperationResult;", "GetExtAppCreateLinkedCard_Libox_pro_sdk_external_AttachCardContext_Handler")]
+            public virtual unsafe ExternalAppReaderHandlerPaymentOperationResult ExtAppCreateLinkedCard(AttachCardContext p0)
+            {
+                // A null context is passed to Java as a null reference. Whether that is accepted
+                // is decided on the Java side.
+                JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
+                *ptr = new JniArgumentValue((p0 != null) ? p0.Handle : IntPtr.Zero);
+                // The operation result arrives as a local reference, and TransferLocalRef gives
+                // the wrapper ownership of it.
+                return GetObject<ExternalAppReaderHandlerPaymentOperationResult>(PaymentController.ReaderHelper._members.InstanceMethods.InvokeVirtualObjectMethod("extAppCreateLinkedCard.(Libox/pro/sdk/external/AttachCardContext;)Libox/pro/sdk/external/hardware/reader/IExternalAppReaderHandler$PaymentOperationResult;", this, ptr).Handle, JniHandleOwnership.TransferLocalRef);
+            }
+
+            private static Delegate GetExtAppRefund_Libox_pro_sdk_external_ReversePaymentContext_Handler()
+            {
+                if (cb_extAppRefund_Libox_pro_sdk_external_ReversePaymentContext_ == null)
+                    cb_extAppRefund_Libox_pro_sdk_external_ReversePaymentContext_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>)n_ExtAppRefund_Libox_pro_sdk_external_ReversePaymentContext_);
+                return cb_extAppRefund_Libox_pro_sdk_external_ReversePaymentContext_;
+            }
+
+            /// <summary>
+            /// The refund callback follows the same ownership rules as the linked-card callback.
+            /// The argument is borrowed and the result is returned as a new local reference.
+            /// </summary>
+            static IntPtr n_ExtAppRefund_Libox_pro_sdk_external_ReversePaymentContext_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+            {
+                PaymentController.ReaderHelper @object = GetObject<PaymentController.ReaderHelper>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+                ReversePaymentContext object2 = GetObject<ReversePaymentContext>(native_p0, JniHandleOwnership.DoNotTransfer);
+                return JNIEnv.ToLocalJniHandle(@object.ExtAppRefund(object2));
+            }
+            [Register("extAppRefund", "(Libox/pro/sdk/external/ReversePaymentContext;)Libox/pro/sdk/external/hardware/reader/IExternalAppReaderHandler$PaymentOperationResult;", "GetExtAppRefund_Libox_pro_sdk_external_ReversePaymentContext_Handler")]
+            public virtual unsafe ExternalAppReaderHandlerPaymentOperationResult ExtAppRefund(ReversePaymentContext p0)
+            {
+                JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
+                *ptr = new JniArgumentValue((p0 != null) ? p0.Handle : IntPtr.Zero);
+                return GetObject<ExternalAppReaderHandlerPaymentOperationResult>(PaymentController.ReaderHelper._members.InstanceMethods.InvokeVirtualObjectMethod("extAppRefund.(Libox/pro/sdk/external/ReversePaymentContext;)Libox/pro/sdk/external/hardware/reader/IExternalAppReaderHandler$PaymentOperationResult;", this, ptr).Handle, JniHandleOwnership.TransferLocalRef);
+            }
+
+            private static Delegate GetExtAppSale_Libox_pro_sdk_external_PaymentContext_Handler()
+            {
+                if (cb_extAppSale_Libox_pro_sdk_external_PaymentContext_ == null)
+                    cb_extAppSale_Libox_pro_sdk_external_PaymentContext_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>)n_ExtAppSale_Libox_pro_sdk_external_PaymentContext_);
+                return cb_extAppSale_Libox_pro_sdk_external_PaymentContext_;
+            }
+
+            /// <summary>
+            /// The sale callback borrows the payment context from Java and returns the managed
+            /// result as a new local reference.
+            /// </summary>
+            static IntPtr n_ExtAppSale_Libox_pro_sdk_external_PaymentContext_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+            {
+                PaymentController.ReaderHelper @object = GetObject<PaymentController.ReaderHelper>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+                PaymentContext object2 = GetObject<PaymentContext>(native_p0, JniHandleOwnership.DoNotTransfer);
+                return JNIEnv.ToLocalJniHandle(@object.ExtAppSale(object2));
+            }
+            [Register("extAppSale", "(Libox/pro/sdk/external/PaymentContext;)Libox/pro/sdk/external/hardware/reader/IExternalAppReaderHandler$PaymentOperationResult;", "GetExtAppSale_Libox_pro_sdk_external_PaymentContext_Handler")]
+            public virtual unsafe ExternalAppReaderHandlerPaymentOperationResult ExtAppSale(PaymentContext p0)
+            {
+                JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
+                *ptr = new JniArgumentValue((p0 != null) ? p0.Handle : IntPtr.Zero);
+                return GetObject<ExternalAppReaderHandlerPaymentOperationResult>(PaymentController.ReaderHelper._members.InstanceMethods.InvokeVirtualObjectMethod("extAppSale.(Libox/pro/sdk/external/PaymentContext;)Libox/pro/sdk/external/hardware/reader/IExternalAppReaderHandler$PaymentOperationResult;", this, ptr).Handle, JniHandleOwnership.TransferLocalRef);
+            }
+
+            private static Delegate GetExtAppVoid_Libox_pro_sdk_external_ReversePaymentContext_Handler()
+            {
+                if (cb_extAppVoid_Libox_pro_sdk_external_ReversePaymentContext_ == null)
+                    cb_extAppVoid_Libox_pro_sdk_external_ReversePaymentContext_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>)n_ExtAppVoid_Libox_pro_sdk_external_ReversePaymentContext_);
+                return cb_extAppVoid_Libox_pro_sdk_external_ReversePaymentContext_;
+            }
+
+            /// <summary>
+            /// The void callback uses the same reverse-payment context type as refund and follows
+            /// the same reference rules.
+            /// </summary>
+            static IntPtr n_ExtAppVoid_Libox_pro_sdk_external_ReversePaymentContext_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+            {
+                PaymentController.ReaderHelper @object = GetObject<PaymentController.ReaderHelper>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+                ReversePaymentContext object2 = GetObject<ReversePaymentContext>(native_p0, JniHandleOwnership.DoNotTransfer);
+                return JNIEnv.ToLocalJniHandle(@object.ExtAppVoid(object2));
+            }
+            [Register("extAppVoid", "(Libox/pro/sdk/external/ReversePaymentContext;)Libox/pro/sdk/external/hardware/reader/IExternalAppReaderHandler$PaymentOperationResult;", "GetExtAppVoid_Libox_pro_sdk_external_ReversePaymentContext_Handler")]
+            public virtual unsafe ExternalAppReaderHandlerPaymentOperationResult ExtAppVoid(ReversePaymentContext p0)
+            {
+                JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
+                *ptr = new JniArgumentValue((p0 != null) ? p0.Handle : IntPtr.Zero);
+                return GetObject<ExternalAppReaderHandlerPaymentOperationResult>(PaymentController.ReaderHelper._members.InstanceMethods.InvokeVirtualObjectMethod("extAppVoid.(Libox/pro/sdk/external/ReversePaymentContext;)Libox/pro/sdk/external/hardware/reader/IExternalAppReaderHandler$PaymentOperationResult;", this, ptr).Handle, JniHandleOwnership.TransferLocalRef);
+            }
+
+            /// <summary>
+            /// This handler is cached lazily like the others, so the native registration reuses one
+            /// delegate.
+            /// </summary>
+            private static Delegate GetOnAutoConfigErrorHandler()
+            {
+                if (cb_onAutoConfigError == null)
+                    cb_onAutoConfigError = JNINativeWrapper.CreateDelegate((Action<IntPtr, IntPtr>)n_OnAutoConfigError);
+                return cb_onAutoConfigError;
+            }
+        }
+    }
+}
