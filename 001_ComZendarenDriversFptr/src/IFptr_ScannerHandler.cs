@@ -62,8 +62,8 @@ namespace Com.Zendaren.Drivers.Fptr {
 		static void n_OnDataHandle_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr p0)
 		{
 			IFptrScannerHandler __this = global::Java.Lang.Object.GetObject<IFptrScannerHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// None leaves the Java array reference with the caller, who owns it.
-			byte[] p0_arrayB = (byte[]) JNIEnv.GetArray (p0, JniHandleOwnership.None, typeof (byte));
+			// DoNotTransfer leaves the Java array reference with the caller, who owns it.
+			byte[] p0_arrayB = (byte[]) JNIEnv.GetArray (p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			__this.OnDataHandle (p0_arrayB);
 			// Whatever the .NET handler wrote into the array is copied back, so Java sees any
 			// changes; a null array is skipped.

@@ -1,0 +1,412 @@
+// Stand-in for the Java VM that Mono.Android runs over on a device. Not a JVM: a table of Java
+// objects (each a C# object behind an IntPtr handle), their classes, method dispatch by
+// "name.signature", and the bridge back into the bindings through their [Register] connectors.
+// The vendors' Java classes are written as stand-ins in Jars/.
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Java.Vm
+{
+	/// <summary>A Java method written in C#: self is null for a static method.</summary>
+	internal delegate object? JMethod (JObject? self, object?[] args);
+
+	/// <summary>A Java object: its class, the .NET value it holds (string, array, number...), its fields and its managed peer.</summary>
+	internal class JObject
+	{
+		public readonly IntPtr Handle;
+		public JClass Class;
+		public object? Value;
+		public readonly Dictionary<string, object?> Fields = new ();
+		public IJavaPeerable? Peer;
+
+		public JObject (JClass cls, object? value = null)
+		{
+			Class = cls;
+			Value = value;
+			Handle = JavaVM.Register (this);
+		}
+
+		public object? this [string field] {
+			get { lock (Fields) return Fields.TryGetValue (field, out var v) ? v : null; }
+			set { lock (Fields) Fields [field] = value; }
+		}
+	}
+
+	internal sealed class JClass : JObject
+	{
+		public readonly string Name;
+		public JClass? Super;
+		public readonly List<JClass> Interfaces = new ();
+		public readonly Dictionary<string, JMethod> Methods = new ();
+		public readonly Dictionary<string, object?> Statics = new ();
+		/// <summary>Defined by the VM or a stand-in in Jars/, rather than made up from the bindings.</summary>
+		public bool StandIn;
+		/// <summary>The app's managed type, for the class that managed construction made for it.</summary>
+		public Type? App;
+
+		public JClass (string name) : base (JavaVM.ClassClass!) => Name = name;
+
+		public bool Is (JClass other) => this == other || (Super?.Is (other) ?? false) || Interfaces.Any (i => i.Is (other));
+
+		public JClass Method (string nameAndSignature, JMethod body)
+		{
+			Methods [nameAndSignature] = body;
+			return this;
+		}
+	}
+
+	/// <summary>A Java exception on its way through Java code; it becomes the managed Throwable at the JNI boundary.</summary>
+	internal sealed class JavaException : Exception
+	{
+		public readonly JObject Throwable;
+		public JavaException (JObject throwable) : base ((throwable ["message"] as JObject)?.Value as string) => Throwable = throwable;
+	}
+
+	internal static class JavaVM
+	{
+		static readonly object sync = new ();
+		static readonly Dictionary<IntPtr, JObject> handles = new ();
+		static long next = 0x1000;
+		static readonly Dictionary<string, JClass> classes = new ();
+		static readonly Dictionary<Type, JClass> appClasses = new ();
+		static readonly Dictionary<string, List<Type>> typeMap = new ();
+		static readonly HashSet<Assembly> scanned = new ();
+		static readonly ConcurrentQueue<Assembly> loaded = new (AppDomain.CurrentDomain.GetAssemblies ());
+		static readonly ConcurrentDictionary<(Type, string), Delegate> connectors = new ();
+		static readonly ConcurrentDictionary<(Type, string), (Type, RegisterAttribute)?> overrides = new ();
+		static readonly List<string> methodIds = new () { "" };
+
+		internal static JClass? ClassClass;
+		internal static readonly IntPtr Env = (IntPtr) 1;
+
+		static JavaVM ()
+		{
+			ClassClass = new JClass ("java/lang/Class") { StandIn = true };
+			ClassClass.Class = ClassClass;
+			classes [ClassClass.Name] = ClassClass;
+			var obj = Define ("java/lang/Object", null)
+				.Method ("<init>.()V", (s, a) => null)
+				.Method ("toString.()Ljava/lang/String;", (s, a) => NewString (s!.Value?.ToString () ?? $"{s.Class.Name.Replace ('/', '.')}@{s.Handle:x}"));
+			ClassClass.Super = obj;
+			Define ("java/lang/String");
+			Define ("java/lang/Throwable")
+				.Method ("<init>.()V", (s, a) => null)
+				.Method ("<init>.(Ljava/lang/String;)V", (s, a) => s! ["message"] = a [0])
+				.Method ("getMessage.()Ljava/lang/String;", (s, a) => s! ["message"]);
+			Define ("java/lang/Exception", "java/lang/Throwable");
+			Define ("java/lang/RuntimeException", "java/lang/Exception");
+			Define ("java/lang/Error", "java/lang/Throwable");
+			Define ("java/lang/NoSuchMethodError", "java/lang/Error");
+			Define ("java/lang/NoSuchFieldError", "java/lang/Error");
+			AppDomain.CurrentDomain.AssemblyLoad += (s, e) => loaded.Enqueue (e.LoadedAssembly);
+			foreach (var jar in typeof (JavaVM).Assembly.GetTypes ().Where (t => t.Namespace == "Jars"))
+				jar.GetMethod ("Load", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public)?.Invoke (null, null);
+		}
+
+		// ---- handles
+
+		internal static IntPtr Register (JObject o)
+		{
+			lock (sync) {
+				var h = (IntPtr) (++next);
+				handles [h] = o;
+				return h;
+			}
+		}
+
+		internal static JObject? Get (IntPtr handle)
+		{
+			if (handle == IntPtr.Zero)
+				return null;
+			lock (sync)
+				return handles.TryGetValue (handle, out var o) ? o : throw new ArgumentException ($"0x{handle:x} is not a Java reference.", nameof (handle));
+		}
+
+		internal static IntPtr Ref (object? o) => (o as JObject)?.Handle ?? IntPtr.Zero;
+
+		internal static JObject? NewString (string? s) => s == null ? null : new JObject (GetClass ("java/lang/String"), s);
+
+		internal static string? Str (object? o) => (o as JObject)?.Value as string;
+
+		// ---- classes and the type map
+
+		internal static JClass Define (string name, string? super = "java/lang/Object", params string [] interfaces)
+		{
+			lock (sync) {
+				var c = new JClass (name) { StandIn = true, Super = super == null ? null : GetClass (super) };
+				c.Interfaces.AddRange (interfaces.Select (GetClass));
+				classes [name] = c;
+				return c;
+			}
+		}
+
+		internal static JClass GetClass (string name)
+		{
+			lock (sync) {
+				if (classes.TryGetValue (name, out var c))
+					return c;
+				var types = TypesFor (name);
+				var root = types.FirstOrDefault (t => t.IsInterface) ?? types.FirstOrDefault (t => !types.Contains (t.BaseType!));
+				c = new JClass (name) { Super = GetClass ("java/lang/Object") };
+				classes [name] = c;
+				if (root != null) {
+					c.Super = root.IsInterface ? null : ClassOf (root.BaseType!);
+					c.Interfaces.AddRange (root.GetInterfaces ().Select (RegisteredName).OfType<string> ().Select (GetClass));
+				}
+				return c;
+			}
+		}
+
+		/// <summary>The Java class of a managed type: its registered class, or for an app's class one made for it.</summary>
+		internal static JClass ClassOf (Type type)
+		{
+			if (!typeof (IJavaPeerable).IsAssignableFrom (type))
+				return GetClass ("java/lang/Object");
+			if (RegisteredName (type) is string name)
+				return GetClass (name);
+			lock (sync) {
+				if (appClasses.TryGetValue (type, out var c))
+					return c;
+				c = new JClass (type.FullName!.Replace ('.', '/').Replace ('+', '$')) { App = type, Super = ClassOf (type.BaseType!) };
+				c.Interfaces.AddRange (type.GetInterfaces ().Select (RegisteredName).OfType<string> ().Select (GetClass));
+				appClasses [type] = c;
+				classes [c.Name] = c;
+				return c;
+			}
+		}
+
+		internal static string? RegisteredName (Type type) => type.GetCustomAttribute<RegisterAttribute> (false)?.Name;
+
+		static List<Type> TypesFor (string name)
+		{
+			lock (sync) {
+				while (loaded.TryDequeue (out var a))
+					Scan (a);
+				return typeMap.TryGetValue (name, out var list) ? list : new List<Type> ();
+			}
+		}
+
+		static void Scan (Assembly assembly)
+		{
+			var name = assembly.GetName ().Name ?? "";
+			if (assembly.IsDynamic || name.StartsWith ("System") || name.StartsWith ("Microsoft") || name.StartsWith ("xunit") || name == "netstandard" || name == "mscorlib")
+				return;
+			lock (sync) {
+				if (!scanned.Add (assembly))
+					return;
+				Type [] types;
+				try { types = assembly.GetTypes (); } catch (ReflectionTypeLoadException e) { types = e.Types.OfType<Type> ().ToArray (); }
+				foreach (var t in types)
+					if (RegisteredName (t) is string n) {
+						if (!typeMap.TryGetValue (n, out var list))
+							typeMap [n] = list = new List<Type> ();
+						list.Add (t);
+					}
+				foreach (var r in assembly.GetReferencedAssemblies ())
+					try { Scan (Assembly.Load (r)); } catch (System.IO.IOException) { }
+			}
+		}
+
+		// ---- peers
+
+		internal static void Attach (IntPtr handle, IJavaPeerable peer)
+		{
+			var o = Get (handle);
+			if (o != null)
+				lock (o)
+					o.Peer ??= peer;
+		}
+
+		internal static void Detach (IntPtr handle, IJavaPeerable peer)
+		{
+			var o = Get (handle);
+			if (o != null)
+				lock (o)
+					if (o.Peer == peer)
+						o.Peer = null;
+		}
+
+		/// <summary>GetObject: the existing peer, else a new wrapper of the most derived registered type that fits, which becomes the peer.</summary>
+		internal static object? Peer (IntPtr handle, Type target)
+		{
+			var o = Get (handle);
+			if (o == null)
+				return null;
+			lock (o)
+				if (o.Peer != null && target.IsInstanceOfType (o.Peer))
+					return o.Peer;
+			var type = WrapperType (o.Class, target);
+			try {
+				return Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle, JniHandleOwnership.DoNotTransfer }, null);
+			} catch (TargetInvocationException e) {
+				ExceptionDispatchInfo.Throw (e.InnerException!);
+				throw;
+			}
+		}
+
+		static Type WrapperType (JClass cls, Type target)
+		{
+			for (var c = cls; c != null; c = c.Super) {
+				var types = TypesFor (c.Name);
+				var fit = types.FirstOrDefault (t => !t.IsInterface && !types.Contains (t.BaseType!) && target.IsAssignableFrom (t));
+				if (fit != null)
+					return fit.IsAbstract ? Invoker (fit) : fit;
+			}
+			if (target.IsInterface)
+				return target.Assembly.GetType (target.GetCustomAttribute<RegisterAttribute> (false)!.Connector!, true)!;
+			return target.IsAbstract ? Invoker (target) : target;
+		}
+
+		static Type Invoker (Type abstractType) => abstractType.Assembly.GetType (abstractType.FullName + "Invoker", true)!;
+
+		// ---- calls
+
+		internal static JObject Throw (string className, string? message)
+		{
+			var t = new JObject (GetClass (className));
+			t ["message"] = NewString (message);
+			return t;
+		}
+
+		internal static IntPtr MethodId (string name, string signature)
+		{
+			lock (sync) {
+				var key = name + "." + signature;
+				var i = methodIds.IndexOf (key);
+				if (i < 0) {
+					methodIds.Add (key);
+					i = methodIds.Count - 1;
+				}
+				return (IntPtr) i;
+			}
+		}
+
+		internal static string MethodKey (IntPtr id)
+		{
+			lock (sync)
+				return methodIds [(int) id];
+		}
+
+		/// <summary>A Java call, virtual from the object's class or, given from, starting at that class.</summary>
+		internal static object? Call (JObject? self, string nameAndSignature, object?[] args, JClass? from = null)
+		{
+			for (var c = from ?? self!.Class; c != null; c = c.Super) {
+				if (c.App != null && self != null && Override (c.App, nameAndSignature) is var (type, reg))
+					return CallManaged (self, type, reg, args);
+				if (c.Methods.TryGetValue (nameAndSignature, out var m))
+					return m (self, args);
+			}
+			return DataClass (self, from ?? self?.Class, nameAndSignature, args);
+		}
+
+		/// <summary>A Java class with no stand-in behaves as a data class: getX/isX read property X, setX writes it.</summary>
+		static object? DataClass (JObject? self, JClass? cls, string nameAndSignature, object?[] args)
+		{
+			var (name, sig) = Split (nameAndSignature);
+			bool plain = self != null;
+			for (var c = cls; c != null && c.Super != null; c = c.Super)
+				plain &= !c.StandIn && c.App == null;
+			if (plain && name == "<init>" && args.Length == 0)
+				return null;
+			if (plain && name.Length > 3 && name.StartsWith ("get") && args.Length == 0)
+				return self! [name.Substring (3)] ?? Default (Return (sig));
+			if (plain && name.Length > 2 && name.StartsWith ("is") && args.Length == 0)
+				return self! [name.Substring (2)] ?? false;
+			if (plain && name.Length > 3 && name.StartsWith ("set") && args.Length == 1) {
+				self! [name.Substring (3)] = args [0];
+				return null;
+			}
+			throw new JavaException (Throw ("java/lang/NoSuchMethodError", $"{cls?.Name}.{nameAndSignature}"));
+		}
+
+		static (Type, RegisterAttribute)? Override (Type app, string nameAndSignature) => overrides.GetOrAdd ((app, nameAndSignature), key => {
+			var (name, sig) = Split (key.Item2);
+			bool Match (MethodInfo m) => m.GetCustomAttribute<RegisterAttribute> (false) is { } r && r.Name == name && r.Signature == sig && !string.IsNullOrEmpty (r.Connector);
+			foreach (var i in key.Item1.GetInterfaces ().Where (i => RegisteredName (i) != null))
+				foreach (var m in i.GetMethods ().Where (Match))
+					return (i, m.GetCustomAttribute<RegisterAttribute> ()!);
+			const BindingFlags all = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+			for (var b = key.Item1.BaseType; b != null; b = b.BaseType)
+				foreach (var m in b.GetMethods (all | BindingFlags.DeclaredOnly).Where (m => m.IsVirtual && Match (m)))
+					if (key.Item1.GetMethods (all).Any (x => x.GetBaseDefinition () == m.GetBaseDefinition () && RegisteredName (x.DeclaringType!) == null))
+						return (b, m.GetCustomAttribute<RegisterAttribute> ()!);
+			return null;
+		});
+
+		/// <summary>Java to C#: the connector's delegate (cached) runs the binding's n_ method with (jnienv, handle, arguments).</summary>
+		static object? CallManaged (JObject self, Type declaring, RegisterAttribute reg, object?[] args)
+		{
+			var parts = reg.Connector!.Split (':', 2);
+			var type = parts.Length > 1 ? Type.GetType (parts [1].Trim (), true)! : declaring;
+			var d = connectors.GetOrAdd ((type, parts [0]), k =>
+				(Delegate) k.Item1.GetMethod (k.Item2, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)!.Invoke (null, null)!);
+			var ps = d.Method.GetParameters ();
+			var a = new object? [ps.Length];
+			a [0] = Env;
+			a [1] = self.Handle;
+			for (int i = 2; i < ps.Length; i++)
+				a [i] = ps [i].ParameterType == typeof (IntPtr) ? Ref (args [i - 2]) : args [i - 2];
+			object? r;
+			try {
+				r = d.DynamicInvoke (a);
+			} catch (TargetInvocationException e) {
+				ExceptionDispatchInfo.Throw (e.InnerException!);
+				throw;
+			}
+			return r is IntPtr h ? Get (h) : r;
+		}
+
+		// ---- signatures and values
+
+		internal static (string Name, string Signature) Split (string nameAndSignature)
+		{
+			int dot = nameAndSignature.IndexOf ('.');
+			return (nameAndSignature.Substring (0, dot), nameAndSignature.Substring (dot + 1));
+		}
+
+		internal static string Return (string signature) => signature.Substring (signature.IndexOf (')') + 1);
+
+		internal static List<string> Parameters (string signature)
+		{
+			var list = new List<string> ();
+			int i = signature.IndexOf ('(') + 1, end = signature.IndexOf (')');
+			while (i < end) {
+				int start = i;
+				while (signature [i] == '[')
+					i++;
+				i = signature [i] == 'L' ? signature.IndexOf (';', i) + 1 : i + 1;
+				list.Add (signature.Substring (start, i - start));
+			}
+			return list;
+		}
+
+		internal static object? Default (string descriptor) => descriptor [0] switch {
+			'Z' => false, 'B' => (sbyte) 0, 'C' => '\0', 'S' => (short) 0, 'I' => 0, 'J' => 0L, 'F' => 0f, 'D' => 0d, _ => null,
+		};
+
+		internal static unsafe object?[] Arguments (string signature, JniArgumentValue* values)
+		{
+			var ps = Parameters (signature);
+			var args = new object? [ps.Count];
+			for (int i = 0; i < args.Length; i++)
+				args [i] = values [i].ToJava (ps [i]);
+			return args;
+		}
+
+		/// <summary>The JNI boundary: a Java exception leaves as its managed Throwable.</summary>
+		internal static object? Boundary (Func<object?> call)
+		{
+			try {
+				return call ();
+			} catch (JavaException e) {
+				throw (Exception) Peer (e.Throwable.Handle, typeof (Java.Lang.Throwable))!;
+			}
+		}
+	}
+}
