@@ -1,6 +1,8 @@
 // Stand-in for Mono.Android's Android.Runtime namespace: RegisterAttribute, JniHandleOwnership,
 // IJavaObject, JValue, JNINativeWrapper, XAPeerMembers and JNIEnv, over the managed VM in JavaVM.cs.
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -117,7 +119,7 @@ namespace Android.Runtime
 		{
 			if (array == null)
 				return IntPtr.Zero;
-			object value = typeof (T).IsPrimitive ? array.Clone () : array.Select (e => (object?) ToJava (e)).ToArray ();
+			object value = typeof (T).IsPrimitive ? array.Clone () : array.Select (e => JavaVM.ToJava (e)).ToArray ();
 			return new JObject (JavaVM.GetClass ("[" + Descriptor (typeof (T))), value).Handle;
 		}
 
@@ -146,23 +148,63 @@ namespace Android.Runtime
 			}
 			for (int i = 0; i < Math.Min (src.Length, dest.Length); i++) {
 				var v = src.GetValue (i);
-				dest.SetValue (to == typeof (object) ? ToJava (v) : v is JObject o ? (to == typeof (string) ? JavaVM.Str (o) : ToManaged (o, to)) : v, i);
+				dest.SetValue (to == typeof (object) ? JavaVM.ToJava (v) : JavaVM.ToManaged (v, to), i);
 			}
 		}
-
-		static object? ToJava (object? e) => e switch {
-			null => null,
-			string s => JavaVM.NewString (s),
-			IJavaObject j => JavaVM.Get (j.Handle),
-			_ => throw new NotSupportedException (e.GetType ().FullName),
-		};
-
-		static object? ToManaged (JObject? o, Type type) => JavaVM.Peer (JavaVM.Ref (o), type);
 
 		static string Descriptor (Type t) => Type.GetTypeCode (t) switch {
 			TypeCode.Boolean => "Z", TypeCode.Byte or TypeCode.SByte => "B", TypeCode.Char => "C", TypeCode.Int16 => "S",
 			TypeCode.Int32 => "I", TypeCode.Int64 => "J", TypeCode.Single => "F", TypeCode.Double => "D",
 			_ => t == typeof (string) ? "Ljava/lang/String;" : "L" + GetJniName (t) + ";",
 		};
+	}
+
+	/// <summary>The managed view of a java.util.List: the Java list's elements, each converted on access.</summary>
+	[Register ("java/util/ArrayList", DoNotGenerateAcw = true)]
+	public class JavaList : Java.Lang.Object
+	{
+		public JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		internal List<object?> Items => (List<object?>) JavaVM.Get (Handle)!.Value!;
+	}
+
+	public class JavaList<T> : JavaList, IList<T>
+	{
+		public JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public static IList<T>? FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
+			=> handle == IntPtr.Zero ? null : new JavaList<T> (handle, transfer);
+
+		public static IntPtr ToLocalJniHandle (IList<T>? items) => items switch {
+			null => IntPtr.Zero,
+			JavaList list => list.Handle,
+			_ => JavaVM.NewList (items.Select (e => JavaVM.ToJava (e))).Handle,
+		};
+
+		static T Managed (object? java) => (T) JavaVM.ToManaged (java, typeof (T))!;
+
+		public T this [int index] {
+			get => Managed (Items [index]);
+			set => Items [index] = JavaVM.ToJava (value);
+		}
+
+		public int Count => Items.Count;
+		public bool IsReadOnly => false;
+		public void Add (T item) => Items.Add (JavaVM.ToJava (item));
+		public void Clear () => Items.Clear ();
+		public bool Contains (T item) => IndexOf (item) >= 0;
+		public void CopyTo (T[] array, int arrayIndex) => this.ToList ().CopyTo (array, arrayIndex);
+		public IEnumerator<T> GetEnumerator () => Items.ToList ().Select (Managed).GetEnumerator ();
+		IEnumerator IEnumerable.GetEnumerator () => GetEnumerator ();
+		public int IndexOf (T item) => this.ToList ().IndexOf (item);
+		public void Insert (int index, T item) => Items.Insert (index, JavaVM.ToJava (item));
+		public bool Remove (T item)
+		{
+			int i = IndexOf (item);
+			if (i >= 0)
+				Items.RemoveAt (i);
+			return i >= 0;
+		}
+		public void RemoveAt (int index) => Items.RemoveAt (index);
 	}
 }

@@ -121,10 +121,11 @@ namespace Java.Interop
 			return JavaVM.Boundary (() => JavaVM.Call (JavaVM.Get (self.PeerReference.Handle) ?? throw new ObjectDisposedException (self.GetType ().FullName), encodedMember, args, from));
 		}
 
-		// Virtual from the object's class for the binding's own type; from this class for an app's
-		// subclass, so that its override calling base reaches the Java method, as in Java.Interop.
+		// Virtual from the object's class for the binding's own type; else nonvirtual from the class
+		// of the peer's own JniPeerMembers, so that an app's override calling base reaches the Java
+		// method, as in Java.Interop.
 		object? Virtual (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
-			=> Call (encodedMember, self, parameters, self.GetType () == members.ManagedPeerType ? null : members.Class);
+			=> Call (encodedMember, self, parameters, self.GetType () == members.ManagedPeerType ? null : self.JniPeerMembers.Class);
 
 		public void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Virtual (encodedMember, self, parameters);
 		public bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (bool) Virtual (encodedMember, self, parameters)!;

@@ -48,6 +48,9 @@ namespace Java.Lang
 
 		protected virtual void Dispose (bool disposing) { }
 
+		public override unsafe string? ToString ()
+			=> JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("toString.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+
 		public static T? GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
 			=> (T?) JavaVM.Peer (handle, typeof (T));
 

@@ -92,7 +92,7 @@ namespace Java.Vm
 			classes [ClassClass.Name] = ClassClass;
 			var obj = Define ("java/lang/Object", null)
 				.Method ("<init>.()V", (s, a) => null)
-				.Method ("toString.()Ljava/lang/String;", (s, a) => NewString (s!.Value?.ToString () ?? $"{s.Class.Name.Replace ('/', '.')}@{s.Handle:x}"));
+				.Method ("toString.()Ljava/lang/String;", (s, a) => NewString (s!.Value?.ToString () ?? Describe (s)));
 			ClassClass.Super = obj;
 			Define ("java/lang/String");
 			Define ("java/lang/Throwable")
@@ -133,6 +133,37 @@ namespace Java.Vm
 		internal static JObject? NewString (string? s) => s == null ? null : new JObject (GetClass ("java/lang/String"), s);
 
 		internal static string? Str (object? o) => (o as JObject)?.Value as string;
+
+		/// <summary>Object.toString: a data object shows its properties, as a data class does; others their class and identity.</summary>
+		static string Describe (JObject o)
+		{
+			lock (o.Fields)
+				if (o.Fields.Count > 0)
+					return o.Class.Name.Substring (o.Class.Name.LastIndexOf ('/') + 1) + "(" + string.Join (", ", o.Fields.Select (kv => $"{kv.Key}={(kv.Value is JObject j ? j.Value ?? j.Class.Name : kv.Value)}")) + ")";
+			return $"{o.Class.Name.Replace ('/', '.')}@{o.Handle:x}";
+		}
+
+		internal static JObject NewList (IEnumerable<object?> items) => new JObject (GetClass ("java/util/ArrayList"), items.ToList ());
+
+		/// <summary>A managed value as Java holds it: strings and lists become Java objects, peers their Java object.</summary>
+		internal static object? ToJava (object? managed) => managed switch {
+			null => null,
+			string s => NewString (s),
+			IJavaObject j => Get (j.Handle),
+			_ => managed,
+		};
+
+		/// <summary>A Java value as the managed type wants it: a string, the peer of an object, or the value itself.</summary>
+		internal static object? ToManaged (object? java, Type type)
+		{
+			if (java is not JObject o)
+				return java;
+			if (type == typeof (string))
+				return Str (o);
+			if (typeof (IJavaObject).IsAssignableFrom (type) || type == typeof (object))
+				return Peer (o.Handle, type == typeof (object) ? typeof (Java.Lang.Object) : type);
+			return o.Value;
+		}
 
 		// ---- classes and the type map
 

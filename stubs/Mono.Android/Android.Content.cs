@@ -1,0 +1,90 @@
+// Stand-in for Mono.Android's Android.Content and Android.App types through which an app reaches
+// a bound service: Application.Context, Context.BindService, Intent, IServiceConnection and
+// ComponentName. The services themselves are stand-ins in Jars/, found by the Intent's action.
+using System;
+using System.Collections.Generic;
+using Android.OS;
+using Android.Runtime;
+using Java.Interop;
+using Java.Vm;
+
+namespace Android.Content
+{
+	[Flags]
+	public enum Bind
+	{
+		AutoCreate = 1,
+	}
+
+	[Register ("android/content/ServiceConnection")]
+	public interface IServiceConnection : IJavaObject
+	{
+		void OnServiceConnected (ComponentName? name, IBinder? service);
+		void OnServiceDisconnected (ComponentName? name);
+	}
+
+	[Register ("android/content/ComponentName", DoNotGenerateAcw = true)]
+	public class ComponentName : Java.Lang.Object
+	{
+		public ComponentName (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		internal ComponentName (string pkg, string cls) : base (new JObject (JavaVM.GetClass ("android/content/ComponentName")).Handle, JniHandleOwnership.TransferLocalRef)
+		{
+			PackageName = pkg;
+			ClassName = cls;
+		}
+
+		public string PackageName { get; }
+		public string ClassName { get; }
+	}
+
+	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
+	public class Intent : Java.Lang.Object
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/content/Intent", typeof (Intent));
+
+		protected Intent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public Intent (string? action) : base (new JObject (_members.JniPeerType.Class) { ["Action"] = JavaVM.NewString (action) }.Handle, JniHandleOwnership.TransferLocalRef) { }
+
+		public virtual string? Action => JavaVM.Str (JavaVM.Get (Handle)! ["Action"]);
+	}
+
+	[Register ("android/content/Context", DoNotGenerateAcw = true)]
+	public abstract class Context : Java.Lang.Object
+	{
+		/// <summary>The services on this host, by the action an Intent names: each bind hands out a new binder.</summary>
+		internal static readonly Dictionary<string, Func<JObject>> Services = new ();
+
+		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		/// <summary>Binds the service that the intent's action names and hands its binder to the connection.</summary>
+		public virtual bool BindService (Intent service, IServiceConnection conn, Bind flags)
+		{
+			Func<JObject>? start;
+			lock (Services)
+				Services.TryGetValue (service.Action ?? "", out start);
+			if (start == null)
+				return false;
+			var binder = Java.Lang.Object.GetObject<IBinder> (start ().Handle, JniHandleOwnership.TransferLocalRef);
+			conn.OnServiceConnected (new ComponentName ("android", service.Action!), binder);
+			return true;
+		}
+	}
+
+	[Register ("android/content/Context", DoNotGenerateAcw = true)]
+	internal class ContextInvoker : Context
+	{
+		public ContextInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace Android.App
+{
+	public static class Application
+	{
+		/// <summary>The application's context on this host.</summary>
+		public static Android.Content.Context Context { get; } = Java.Lang.Object.GetObject<Android.Content.Context> (
+			new JObject (JavaVM.GetClass ("android/app/Application")).Handle, JniHandleOwnership.TransferLocalRef)!;
+	}
+}
