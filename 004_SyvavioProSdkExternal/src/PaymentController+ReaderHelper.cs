@@ -242,28 +242,6 @@ namespace Syvavio.Pro.Sdk.External
                 _members.InstanceMethods.InvokeVirtualVoidMethod("onReadMifareCardResult.(Ljava/util/Hashtable;)V", this, ptr);
             }
 
-            [Register("onReturnNFCApduResult", "(ZLjava/lang/String;I)V", "GetOnReturnNFCApduResult_ZLjava_lang_String_IHandler")]
-            public virtual unsafe void OnReturnNFCApduResult(bool p0, string p1, int p2)
-            {
-                // The boolean and int are passed by value; only the string needs a local reference
-                // that must be freed afterwards.
-                IntPtr intPtr = JNIEnv.NewString(p1);
-                try
-                {
-                    // Three entries, ordered as boolean, String, int, to match
-                    // "(ZLjava/lang/String;I)V".
-                    JniArgumentValue* ptr = stackalloc JniArgumentValue[3];
-                    ptr[0] = new JniArgumentValue(p0);
-                    ptr[1] = new JniArgumentValue(intPtr);
-                    ptr[2] = new JniArgumentValue(p2);
-                    _members.InstanceMethods.InvokeVirtualVoidMethod("onReturnNFCApduResult.(ZLjava/lang/String;I)V", this, ptr);
-                }
-                finally
-                {
-                    JNIEnv.DeleteLocalRef(intPtr);
-                }
-            }
-
             /// <summary>
             /// The native stubs below run when Java invokes the listener method; they look up the
             /// managed peer for the Java object and forward to the virtual method, so overrides in

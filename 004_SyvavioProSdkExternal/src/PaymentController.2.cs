@@ -540,5 +540,424 @@ namespace Syvavio.Pro.Sdk.External {
 			return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
+#pragma warning disable 0169
+		static Delegate GetGetTransactionByID_Landroid_content_Context_Ljava_lang_String_Handler ()
+		{
+			if (cb_getTransactionByID_Landroid_content_Context_Ljava_lang_String_ == null)
+				cb_getTransactionByID_Landroid_content_Context_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) n_GetTransactionByID_Landroid_content_Context_Ljava_lang_String_);
+			return cb_getTransactionByID_Landroid_content_Context_Ljava_lang_String_;
+		}
+
+		static IntPtr n_GetTransactionByID_Landroid_content_Context_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			global::Syvavio.Pro.Sdk.External.PaymentController __this = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Android.Content.Context? p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
+			string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.GetTransactionByID (p0, p1));
+		}
+#pragma warning restore 0169
+
+// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']/method[@name='getTransactionByID' and count(parameter)=2]"
+		[global::Android.Runtime.Register ("getTransactionByID", "(Landroid/content/Context;Ljava/lang/String;)Libox/pro/sdk/external/entities/APIPaymentActionResult;", "GetGetTransactionByID_Landroid_content_Context_Ljava_lang_String_Handler")]
+		public unsafe virtual global::Syvavio.Pro.Sdk.External.Entities.APIPaymentActionResult? GetTransactionByID (global::Android.Content.Context? p0, string? p1)
+		{
+			const string __id = "getTransactionByID.(Landroid/content/Context;Ljava/lang/String;)Libox/pro/sdk/external/entities/APIPaymentActionResult;";
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JniArgumentValue (native_p1);
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
+				return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Entities.APIPaymentActionResult> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+#pragma warning disable 0169
+		static Delegate GetGetTransactionByInvoice_Landroid_content_Context_Ljava_lang_String_Handler ()
+		{
+			if (cb_getTransactionByInvoice_Landroid_content_Context_Ljava_lang_String_ == null)
+				cb_getTransactionByInvoice_Landroid_content_Context_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) n_GetTransactionByInvoice_Landroid_content_Context_Ljava_lang_String_);
+			return cb_getTransactionByInvoice_Landroid_content_Context_Ljava_lang_String_;
+		}
+
+		static IntPtr n_GetTransactionByInvoice_Landroid_content_Context_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			global::Syvavio.Pro.Sdk.External.PaymentController __this = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Android.Content.Context? p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
+			string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.GetTransactionByInvoice (p0, p1));
+		}
+#pragma warning restore 0169
+
+// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']/method[@name='getTransactionByInvoice' and count(parameter)=2]"
+		[global::Android.Runtime.Register ("getTransactionByInvoice", "(Landroid/content/Context;Ljava/lang/String;)Libox/pro/sdk/external/entities/APIPaymentActionResult;", "GetGetTransactionByInvoice_Landroid_content_Context_Ljava_lang_String_Handler")]
+		public unsafe virtual global::Syvavio.Pro.Sdk.External.Entities.APIPaymentActionResult? GetTransactionByInvoice (global::Android.Content.Context? p0, string? p1)
+		{
+			const string __id = "getTransactionByInvoice.(Landroid/content/Context;Ljava/lang/String;)Libox/pro/sdk/external/entities/APIPaymentActionResult;";
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JniArgumentValue (native_p1);
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
+				return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Entities.APIPaymentActionResult> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+#pragma warning disable 0169
+		static Delegate GetGetTransactionByRRN_Landroid_content_Context_Ljava_lang_String_Handler ()
+		{
+			if (cb_getTransactionByRRN_Landroid_content_Context_Ljava_lang_String_ == null)
+				cb_getTransactionByRRN_Landroid_content_Context_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) n_GetTransactionByRRN_Landroid_content_Context_Ljava_lang_String_);
+			return cb_getTransactionByRRN_Landroid_content_Context_Ljava_lang_String_;
+		}
+
+		static IntPtr n_GetTransactionByRRN_Landroid_content_Context_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			global::Syvavio.Pro.Sdk.External.PaymentController __this = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Android.Content.Context? p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
+			string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.GetTransactionByRRN (p0, p1));
+		}
+#pragma warning restore 0169
+
+// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']/method[@name='getTransactionByRRN' and count(parameter)=2]"
+		[global::Android.Runtime.Register ("getTransactionByRRN", "(Landroid/content/Context;Ljava/lang/String;)Libox/pro/sdk/external/entities/APIPaymentActionResult;", "GetGetTransactionByRRN_Landroid_content_Context_Ljava_lang_String_Handler")]
+		public unsafe virtual global::Syvavio.Pro.Sdk.External.Entities.APIPaymentActionResult? GetTransactionByRRN (global::Android.Content.Context? p0, string? p1)
+		{
+			const string __id = "getTransactionByRRN.(Landroid/content/Context;Ljava/lang/String;)Libox/pro/sdk/external/entities/APIPaymentActionResult;";
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JniArgumentValue (native_p1);
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
+				return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Entities.APIPaymentActionResult> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+#pragma warning disable 0169
+		static Delegate GetInitPaymentSessionHandler ()
+		{
+			if (cb_initPaymentSession == null)
+				cb_initPaymentSession = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_InitPaymentSession);
+			return cb_initPaymentSession;
+		}
+
+		static void n_InitPaymentSession (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Syvavio.Pro.Sdk.External.PaymentController __this = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.InitPaymentSession ();
+		}
+#pragma warning restore 0169
+
+// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']/method[@name='initPaymentSession' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("initPaymentSession", "()V", "GetInitPaymentSessionHandler")]
+		public unsafe virtual void InitPaymentSession ()
+		{
+			const string __id = "initPaymentSession.()V";
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+		}
+
+#pragma warning disable 0169
+		static Delegate GetOnCreate_Landroid_content_Context_Landroid_os_Bundle_Handler ()
+		{
+			if (cb_onCreate_Landroid_content_Context_Landroid_os_Bundle_ == null)
+				cb_onCreate_Landroid_content_Context_Landroid_os_Bundle_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_OnCreate_Landroid_content_Context_Landroid_os_Bundle_);
+			return cb_onCreate_Landroid_content_Context_Landroid_os_Bundle_;
+		}
+
+		static void n_OnCreate_Landroid_content_Context_Landroid_os_Bundle_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			global::Syvavio.Pro.Sdk.External.PaymentController __this = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Android.Content.Context? p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Android.OS.Bundle? p1 = global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.OnCreate (p0, p1);
+		}
+#pragma warning restore 0169
+
+// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']/method[@name='onCreate' and count(parameter)=2]"
+		[global::Android.Runtime.Register ("onCreate", "(Landroid/content/Context;Landroid/os/Bundle;)V", "GetOnCreate_Landroid_content_Context_Landroid_os_Bundle_Handler")]
+		public unsafe virtual void OnCreate (global::Android.Content.Context? p0, global::Android.OS.Bundle? p1)
+		{
+			const string __id = "onCreate.(Landroid/content/Context;Landroid/os/Bundle;)V";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+		}
+
+#pragma warning disable 0169
+		static Delegate GetOnDestroyHandler ()
+		{
+			if (cb_onDestroy == null)
+				cb_onDestroy = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_OnDestroy);
+			return cb_onDestroy;
+		}
+
+		static void n_OnDestroy (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Syvavio.Pro.Sdk.External.PaymentController __this = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.OnDestroy ();
+		}
+#pragma warning restore 0169
+
+// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']/method[@name='onDestroy' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("onDestroy", "()V", "GetOnDestroyHandler")]
+		public unsafe virtual void OnDestroy ()
+		{
+			const string __id = "onDestroy.()V";
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+		}
+
+#pragma warning disable 0169
+		static Delegate GetOnSaveInstanceState_Landroid_os_Bundle_Handler ()
+		{
+			if (cb_onSaveInstanceState_Landroid_os_Bundle_ == null)
+				cb_onSaveInstanceState_Landroid_os_Bundle_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnSaveInstanceState_Landroid_os_Bundle_);
+			return cb_onSaveInstanceState_Landroid_os_Bundle_;
+		}
+
+		static void n_OnSaveInstanceState_Landroid_os_Bundle_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Syvavio.Pro.Sdk.External.PaymentController __this = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Android.OS.Bundle? p0 = global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnSaveInstanceState (p0);
+		}
+#pragma warning restore 0169
+
+// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']/method[@name='onSaveInstanceState' and count(parameter)=1]"
+		[global::Android.Runtime.Register ("onSaveInstanceState", "(Landroid/os/Bundle;)V", "GetOnSaveInstanceState_Landroid_os_Bundle_Handler")]
+		public unsafe virtual void OnSaveInstanceState (global::Android.OS.Bundle? p0)
+		{
+			const string __id = "onSaveInstanceState.(Landroid/os/Bundle;)V";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+		}
+
+#pragma warning disable 0169
+		static Delegate GetPowerOffNFC_IHandler ()
+		{
+			if (cb_powerOffNFC_I == null)
+				cb_powerOffNFC_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_PowerOffNFC_I);
+			return cb_powerOffNFC_I;
+		}
+
+		static void n_PowerOffNFC_I (IntPtr jnienv, IntPtr native__this, int p0)
+		{
+			global::Syvavio.Pro.Sdk.External.PaymentController __this = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.PowerOffNFC (p0);
+		}
+#pragma warning restore 0169
+
+// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']/method[@name='powerOffNFC' and count(parameter)=1]"
+		[global::Android.Runtime.Register ("powerOffNFC", "(I)V", "GetPowerOffNFC_IHandler")]
+		public unsafe virtual void PowerOffNFC (int p0)
+		{
+			const string __id = "powerOffNFC.(I)V";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (p0);
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+		}
+
+#pragma warning disable 0169
+		static Delegate GetPowerOnNFC_IIHandler ()
+		{
+			if (cb_powerOnNFC_II == null)
+				cb_powerOnNFC_II = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, int>) n_PowerOnNFC_II);
+			return cb_powerOnNFC_II;
+		}
+
+		static void n_PowerOnNFC_II (IntPtr jnienv, IntPtr native__this, int p0, int p1)
+		{
+			global::Syvavio.Pro.Sdk.External.PaymentController __this = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.PowerOnNFC (p0, p1);
+		}
+#pragma warning restore 0169
+
+// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']/method[@name='powerOnNFC' and count(parameter)=2]"
+		[global::Android.Runtime.Register ("powerOnNFC", "(II)V", "GetPowerOnNFC_IIHandler")]
+		public unsafe virtual void PowerOnNFC (int p0, int p1)
+		{
+			const string __id = "powerOnNFC.(II)V";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+			__args [0] = new JniArgumentValue (p0);
+			__args [1] = new JniArgumentValue (p1);
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+		}
+
+#pragma warning disable 0169
+		static Delegate GetPrepareProduct_Landroid_content_Context_Ljava_lang_String_Ljava_util_Map_Handler ()
+		{
+			if (cb_prepareProduct_Landroid_content_Context_Ljava_lang_String_Ljava_util_Map_ == null)
+				cb_prepareProduct_Landroid_content_Context_Ljava_lang_String_Ljava_util_Map_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) n_PrepareProduct_Landroid_content_Context_Ljava_lang_String_Ljava_util_Map_);
+			return cb_prepareProduct_Landroid_content_Context_Ljava_lang_String_Ljava_util_Map_;
+		}
+
+		static IntPtr n_PrepareProduct_Landroid_content_Context_Ljava_lang_String_Ljava_util_Map_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
+		{
+			global::Syvavio.Pro.Sdk.External.PaymentController __this = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Android.Content.Context? p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
+			string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.IDictionary<string, string>? p2 = global::Android.Runtime.JavaDictionary<string, string>.FromJniHandle (native_p2, JniHandleOwnership.DoNotTransfer);
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.PrepareProduct (p0, p1, p2));
+		}
+#pragma warning restore 0169
+
+// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']/method[@name='prepareProduct' and count(parameter)=3]"
+		[global::Android.Runtime.Register ("prepareProduct", "(Landroid/content/Context;Ljava/lang/String;Ljava/util/Map;)Libox/pro/sdk/external/entities/APIPrepareResult;", "GetPrepareProduct_Landroid_content_Context_Ljava_lang_String_Ljava_util_Map_Handler")]
+		public unsafe virtual global::Syvavio.Pro.Sdk.External.Entities.APIPrepareResult? PrepareProduct (global::Android.Content.Context? p0, string? p1, global::System.Collections.Generic.IDictionary<string, string>? p2)
+		{
+			const string __id = "prepareProduct.(Landroid/content/Context;Ljava/lang/String;Ljava/util/Map;)Libox/pro/sdk/external/entities/APIPrepareResult;";
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p2);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JniArgumentValue (native_p1);
+				__args [2] = new JniArgumentValue (native_p2);
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
+				return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Entities.APIPrepareResult> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
+#pragma warning disable 0169
+		static Delegate GetReaderBeep_IHandler ()
+		{
+			if (cb_readerBeep_I == null)
+				cb_readerBeep_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_ReaderBeep_I);
+			return cb_readerBeep_I;
+		}
+
+		static void n_ReaderBeep_I (IntPtr jnienv, IntPtr native__this, int p0)
+		{
+			global::Syvavio.Pro.Sdk.External.PaymentController __this = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.ReaderBeep (p0);
+		}
+#pragma warning restore 0169
+
+// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']/method[@name='readerBeep' and count(parameter)=1]"
+		[global::Android.Runtime.Register ("readerBeep", "(I)V", "GetReaderBeep_IHandler")]
+		public unsafe virtual void ReaderBeep (int p0)
+		{
+			const string __id = "readerBeep.(I)V";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (p0);
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+		}
+
+#pragma warning disable 0169
+		static Delegate GetRemoveLinkedCard_Landroid_content_Context_IHandler ()
+		{
+			if (cb_removeLinkedCard_Landroid_content_Context_I == null)
+				cb_removeLinkedCard_Landroid_content_Context_I = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, int, IntPtr>) n_RemoveLinkedCard_Landroid_content_Context_I);
+			return cb_removeLinkedCard_Landroid_content_Context_I;
+		}
+
+		static IntPtr n_RemoveLinkedCard_Landroid_content_Context_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
+		{
+			global::Syvavio.Pro.Sdk.External.PaymentController __this = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Android.Content.Context? p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.RemoveLinkedCard (p0, p1));
+		}
+#pragma warning restore 0169
+
+// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']/method[@name='removeLinkedCard' and count(parameter)=2]"
+		[global::Android.Runtime.Register ("removeLinkedCard", "(Landroid/content/Context;I)Libox/pro/sdk/external/entities/APIResult;", "GetRemoveLinkedCard_Landroid_content_Context_IHandler")]
+		public unsafe virtual global::Syvavio.Pro.Sdk.External.Entities.APIResult? RemoveLinkedCard (global::Android.Content.Context? p0, int p1)
+		{
+			const string __id = "removeLinkedCard.(Landroid/content/Context;I)Libox/pro/sdk/external/entities/APIResult;";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [1] = new JniArgumentValue (p1);
+			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
+			return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Entities.APIResult> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
+#pragma warning disable 0169
+		static Delegate GetReversePayment_Landroid_content_Context_Libox_pro_sdk_external_ReversePaymentContext_Handler ()
+		{
+			if (cb_reversePayment_Landroid_content_Context_Libox_pro_sdk_external_ReversePaymentContext_ == null)
+				cb_reversePayment_Landroid_content_Context_Libox_pro_sdk_external_ReversePaymentContext_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_ReversePayment_Landroid_content_Context_Libox_pro_sdk_external_ReversePaymentContext_);
+			return cb_reversePayment_Landroid_content_Context_Libox_pro_sdk_external_ReversePaymentContext_;
+		}
+
+		static void n_ReversePayment_Landroid_content_Context_Libox_pro_sdk_external_ReversePaymentContext_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			global::Syvavio.Pro.Sdk.External.PaymentController __this = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Android.Content.Context? p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Syvavio.Pro.Sdk.External.ReversePaymentContext? p1 = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.ReversePaymentContext> (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.ReversePayment (p0, p1);
+		}
+#pragma warning restore 0169
+
+// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']/method[@name='reversePayment' and count(parameter)=2]"
+		[global::Android.Runtime.Register ("reversePayment", "(Landroid/content/Context;Libox/pro/sdk/external/ReversePaymentContext;)V", "GetReversePayment_Landroid_content_Context_Libox_pro_sdk_external_ReversePaymentContext_Handler")]
+		public unsafe virtual void ReversePayment (global::Android.Content.Context? p0, global::Syvavio.Pro.Sdk.External.ReversePaymentContext? p1)
+		{
+			const string __id = "reversePayment.(Landroid/content/Context;Libox/pro/sdk/external/ReversePaymentContext;)V";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+		}
+
+#pragma warning disable 0169
+		static Delegate GetReversePayment_Landroid_content_Context_Ljava_lang_String_Libox_pro_sdk_external_PaymentController_ReverseAction_Ljava_lang_Double_Libox_pro_sdk_external_PaymentController_Currency_Ljava_lang_String_Ljava_lang_String_Handler ()
+		{
+			if (cb_reversePayment_Landroid_content_Context_Ljava_lang_String_Libox_pro_sdk_external_PaymentController_ReverseAction_Ljava_lang_Double_Libox_pro_sdk_external_PaymentController_Currency_Ljava_lang_String_Ljava_lang_String_ == null)
+				cb_reversePayment_Landroid_content_Context_Ljava_lang_String_Libox_pro_sdk_external_PaymentController_ReverseAction_Ljava_lang_Double_Libox_pro_sdk_external_PaymentController_Currency_Ljava_lang_String_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) n_ReversePayment_Landroid_content_Context_Ljava_lang_String_Libox_pro_sdk_external_PaymentController_ReverseAction_Ljava_lang_Double_Libox_pro_sdk_external_PaymentController_Currency_Ljava_lang_String_Ljava_lang_String_);
+			return cb_reversePayment_Landroid_content_Context_Ljava_lang_String_Libox_pro_sdk_external_PaymentController_ReverseAction_Ljava_lang_Double_Libox_pro_sdk_external_PaymentController_Currency_Ljava_lang_String_Ljava_lang_String_;
+		}
+
+		static void n_ReversePayment_Landroid_content_Context_Ljava_lang_String_Libox_pro_sdk_external_PaymentController_ReverseAction_Ljava_lang_Double_Libox_pro_sdk_external_PaymentController_Currency_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3, IntPtr native_p4, IntPtr native_p5, IntPtr native_p6)
+		{
+			global::Syvavio.Pro.Sdk.External.PaymentController __this = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Android.Content.Context? p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
+			string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::Syvavio.Pro.Sdk.External.PaymentController.ReverseAction? p2 = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReverseAction> (native_p2, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.Double? p3 = global::Java.Lang.Object.GetObject<global::Java.Lang.Double> (native_p3, JniHandleOwnership.DoNotTransfer);
+			global::Syvavio.Pro.Sdk.External.PaymentController.Currency? p4 = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (native_p4, JniHandleOwnership.DoNotTransfer);
+			string? p5 = JNIEnv.GetString (native_p5, JniHandleOwnership.DoNotTransfer);
+			string? p6 = JNIEnv.GetString (native_p6, JniHandleOwnership.DoNotTransfer);
+			__this.ReversePayment (p0, p1, p2, p3, p4, p5, p6);
+		}
+#pragma warning restore 0169
+
+// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']/method[@name='reversePayment' and count(parameter)=7]"
+		[global::Android.Runtime.Register ("reversePayment", "(Landroid/content/Context;Ljava/lang/String;Libox/pro/sdk/external/PaymentController$ReverseAction;Ljava/lang/Double;Libox/pro/sdk/external/PaymentController$Currency;Ljava/lang/String;Ljava/lang/String;)V", "GetReversePayment_Landroid_content_Context_Ljava_lang_String_Libox_pro_sdk_external_PaymentController_ReverseAction_Ljava_lang_Double_Libox_pro_sdk_external_PaymentController_Currency_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public unsafe virtual void ReversePayment (global::Android.Content.Context? p0, string? p1, global::Syvavio.Pro.Sdk.External.PaymentController.ReverseAction? p2, global::Java.Lang.Double? p3, global::Syvavio.Pro.Sdk.External.PaymentController.Currency? p4, string? p5, string? p6)
+		{
+			const string __id = "reversePayment.(Landroid/content/Context;Ljava/lang/String;Libox/pro/sdk/external/PaymentController$ReverseAction;Ljava/lang/Double;Libox/pro/sdk/external/PaymentController$Currency;Ljava/lang/String;Ljava/lang/String;)V";
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p5 = JNIEnv.NewString (p5);
+			IntPtr native_p6 = JNIEnv.NewString (p6);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [7];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JniArgumentValue (native_p1);
+				__args [2] = new JniArgumentValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+				__args [3] = new JniArgumentValue ((p3 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
+				__args [4] = new JniArgumentValue ((p4 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p4).Handle);
+				__args [5] = new JniArgumentValue (native_p5);
+				__args [6] = new JniArgumentValue (native_p6);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p5);
+				JNIEnv.DeleteLocalRef (native_p6);
+			}
+		}
+
 	}
 }

@@ -1,8 +1,10 @@
 // Stand-in for Mono.Android's Android.Content and Android.App types through which an app reaches
 // a bound service: Application.Context, Context.BindService, Intent, IServiceConnection and
-// ComponentName. The services themselves are stand-ins in Jars/, found by the Intent's action.
+// ComponentName; Context.SendBroadcast to the receivers registered on the host. The services
+// themselves are stand-ins in Jars/, found by the Intent's action.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Android.OS;
 using Android.Runtime;
 using Java.Interop;
@@ -48,6 +50,14 @@ namespace Android.Content
 		public Intent (string? action) : base (new JObject (_members.JniPeerType.Class) { ["Action"] = JavaVM.NewString (action) }.Handle, JniHandleOwnership.TransferLocalRef) { }
 
 		public virtual string? Action => JavaVM.Str (JavaVM.Get (Handle)! ["Action"]);
+
+		public virtual Intent PutExtra (string? name, string? value)
+		{
+			JavaVM.Get (Handle)! ["extra:" + name] = JavaVM.NewString (value);
+			return this;
+		}
+
+		public virtual string? GetStringExtra (string? name) => JavaVM.Str (JavaVM.Get (Handle)! ["extra:" + name]);
 	}
 
 	[Register ("android/content/Context", DoNotGenerateAcw = true)]
@@ -55,6 +65,9 @@ namespace Android.Content
 	{
 		/// <summary>The services on this host, by the action an Intent names: each bind hands out a new binder.</summary>
 		internal static readonly Dictionary<string, Func<JObject>> Services = new ();
+
+		/// <summary>The receivers registered on this host, with the action each listens for.</summary>
+		internal static readonly List<(string Action, JObject Receiver)> Receivers = new ();
 
 		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
@@ -69,6 +82,16 @@ namespace Android.Content
 			var binder = Java.Lang.Object.GetObject<IBinder> (start ().Handle, JniHandleOwnership.TransferLocalRef);
 			conn.OnServiceConnected (new ComponentName ("android", service.Action!), binder);
 			return true;
+		}
+
+		/// <summary>Delivers the intent to each receiver registered for its action.</summary>
+		public virtual void SendBroadcast (Intent? intent)
+		{
+			List<JObject> targets;
+			lock (Receivers)
+				targets = Receivers.Where (r => r.Action == intent?.Action).Select (r => r.Receiver).ToList ();
+			foreach (var receiver in targets)
+				Java.Lang.Object.GetObject<BroadcastReceiver> (receiver.Handle, JniHandleOwnership.DoNotTransfer)!.OnReceive (this, intent);
 		}
 	}
 

@@ -50,6 +50,7 @@ namespace Android.Runtime
 
 		public JValue (bool value) => this.value = new JniArgumentValue (value);
 		public JValue (int value) => this.value = new JniArgumentValue (value);
+		public JValue (double value) => this.value = new JniArgumentValue (value);
 		public JValue (IntPtr value) => this.value = new JniArgumentValue (value);
 		public JValue (IJavaObject? value) => this.value = new JniArgumentValue (value?.Handle ?? IntPtr.Zero);
 

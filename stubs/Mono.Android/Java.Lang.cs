@@ -1,5 +1,6 @@
-// Stand-in for Mono.Android's Java.Lang.Object and Java.Lang.Throwable: managed peers of Java
-// objects in the VM of JavaVM.cs (GetObject, managed construction, handles).
+// Stand-in for Mono.Android's Java.Lang types: Object, Throwable and Exception, Enum, the boxed
+// Long and Double, and Thread: managed peers of Java objects in the VM of JavaVM.cs (GetObject,
+// managed construction, handles).
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -51,6 +52,10 @@ namespace Java.Lang
 		public override unsafe string? ToString ()
 			=> JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("toString.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 
+		/// <summary>A .NET string as a java.lang.String object.</summary>
+		public static implicit operator Object? (string? value)
+			=> value == null ? null : new Object (JavaVM.NewString (value)!.Handle, JniHandleOwnership.TransferLocalRef);
+
 		public static T? GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
 			=> (T?) JavaVM.Peer (handle, typeof (T));
 
@@ -89,5 +94,59 @@ namespace Java.Lang
 		}
 
 		protected virtual void Dispose (bool disposing) { }
+	}
+
+	[Register ("java/lang/Exception", DoNotGenerateAcw = true)]
+	public class Exception : Throwable
+	{
+		protected Exception (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]
+	public abstract class Enum : Object
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Enum", typeof (Enum));
+
+		protected Enum (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public unsafe string Name ()
+			=> JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("name.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
+
+		public unsafe int Ordinal () => _members.InstanceMethods.InvokeVirtualInt32Method ("ordinal.()I", this, null);
+	}
+
+	[Register ("java/lang/Long", DoNotGenerateAcw = true)]
+	public sealed class Long : Object
+	{
+		public Long (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public Long (long value) : base (new JObject (JavaVM.GetClass ("java/lang/Long"), value).Handle, JniHandleOwnership.TransferLocalRef) { }
+
+		public long LongValue () => (long) JavaVM.Get (Handle)!.Value!;
+	}
+
+	[Register ("java/lang/Double", DoNotGenerateAcw = true)]
+	public sealed class Double : Object
+	{
+		public Double (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public Double (double value) : base (new JObject (JavaVM.GetClass ("java/lang/Double"), value).Handle, JniHandleOwnership.TransferLocalRef) { }
+
+		public double DoubleValue () => (double) JavaVM.Get (Handle)!.Value!;
+	}
+
+	/// <summary>A Java thread: start() runs run() on a new thread, join() waits for it.</summary>
+	[Register ("java/lang/Thread", DoNotGenerateAcw = true)]
+	public class Thread : Object
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Thread", typeof (Thread));
+
+		protected Thread (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public unsafe void Start () => _members.InstanceMethods.InvokeVirtualVoidMethod ("start.()V", this, null);
+
+		public unsafe void Join () => _members.InstanceMethods.InvokeVirtualVoidMethod ("join.()V", this, null);
+
+		public unsafe bool IsAlive => _members.InstanceMethods.InvokeVirtualBooleanMethod ("isAlive.()Z", this, null);
 	}
 }

@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
+using System.Text.Json.Nodes;
 using Android.Runtime;
 using Java.Interop;
 
@@ -49,6 +50,8 @@ namespace Java.Vm
 		public bool StandIn;
 		/// <summary>The app's managed type, for the class that managed construction made for it.</summary>
 		public Type? App;
+		/// <summary>A Java enum's constants, in order.</summary>
+		public readonly List<JObject> Constants = new ();
 
 		public JClass (string name) : base (JavaVM.ClassClass!) => Name = name;
 
@@ -59,6 +62,12 @@ namespace Java.Vm
 			Methods [nameAndSignature] = body;
 			return this;
 		}
+	}
+
+	/// <summary>The value of a Java enum constant.</summary>
+	internal sealed record EnumValue (string Name, int Ordinal)
+	{
+		public override string ToString () => Name;
 	}
 
 	/// <summary>A Java exception on its way through Java code; it becomes the managed Throwable at the JNI boundary.</summary>
@@ -92,18 +101,45 @@ namespace Java.Vm
 			classes [ClassClass.Name] = ClassClass;
 			var obj = Define ("java/lang/Object", null)
 				.Method ("<init>.()V", (s, a) => null)
-				.Method ("toString.()Ljava/lang/String;", (s, a) => NewString (s!.Value?.ToString () ?? Describe (s)));
+				.Method ("toString.()Ljava/lang/String;", (s, a) => NewString (s!.Value switch {
+					null => Describe (s),
+					JsonNode json => json.ToJsonString (),
+					var v => v.ToString (),
+				}));
 			ClassClass.Super = obj;
 			Define ("java/lang/String");
 			Define ("java/lang/Throwable")
 				.Method ("<init>.()V", (s, a) => null)
 				.Method ("<init>.(Ljava/lang/String;)V", (s, a) => s! ["message"] = a [0])
-				.Method ("getMessage.()Ljava/lang/String;", (s, a) => s! ["message"]);
+				.Method ("<init>.(Ljava/lang/String;Ljava/lang/Throwable;)V", (s, a) => (s! ["message"], s ["cause"]) = (a [0], a [1]))
+				.Method ("<init>.(Ljava/lang/Throwable;)V", (s, a) => (s! ["cause"], s ["message"]) = (a [0], a [0] == null ? null : Call ((JObject) a [0]!, "toString.()Ljava/lang/String;", Array.Empty<object?> ())))
+				.Method ("getMessage.()Ljava/lang/String;", (s, a) => s! ["message"])
+				.Method ("getCause.()Ljava/lang/Throwable;", (s, a) => s! ["cause"])
+				.Method ("toString.()Ljava/lang/String;", (s, a) => NewString (s!.Class.Name.Replace ('/', '.') + (s ["message"] is JObject m ? ": " + m.Value : "")));
 			Define ("java/lang/Exception", "java/lang/Throwable");
 			Define ("java/lang/RuntimeException", "java/lang/Exception");
+			Define ("java/lang/IllegalArgumentException", "java/lang/RuntimeException");
+			Define ("java/lang/Enum")
+				.Method ("name.()Ljava/lang/String;", (s, a) => NewString (((EnumValue) s!.Value!).Name))
+				.Method ("ordinal.()I", (s, a) => ((EnumValue) s!.Value!).Ordinal);
+			Define ("java/lang/Thread")
+				.Method ("<init>.()V", (s, a) => null)
+				.Method ("run.()V", (s, a) => null)
+				.Method ("start.()V", (s, a) => {
+					var thread = new System.Threading.Thread (() => Call (s!, "run.()V", Array.Empty<object?> ())) { IsBackground = true };
+					s! ["thread"] = thread;
+					thread.Start ();
+					return null;
+				})
+				.Method ("join.()V", (s, a) => {
+					(s! ["thread"] as System.Threading.Thread)?.Join ();
+					return null;
+				})
+				.Method ("isAlive.()Z", (s, a) => (s! ["thread"] as System.Threading.Thread)?.IsAlive ?? false);
 			Define ("java/lang/Error", "java/lang/Throwable");
 			Define ("java/lang/NoSuchMethodError", "java/lang/Error");
 			Define ("java/lang/NoSuchFieldError", "java/lang/Error");
+			Define ("java/lang/NullPointerException", "java/lang/RuntimeException");
 			AppDomain.CurrentDomain.AssemblyLoad += (s, e) => loaded.Enqueue (e.LoadedAssembly);
 			foreach (var jar in typeof (JavaVM).Assembly.GetTypes ().Where (t => t.Namespace == "Jars"))
 				jar.GetMethod ("Load", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public)?.Invoke (null, null);
@@ -144,6 +180,14 @@ namespace Java.Vm
 		}
 
 		internal static JObject NewList (IEnumerable<object?> items) => new JObject (GetClass ("java/util/ArrayList"), items.ToList ());
+
+		/// <summary>A Java map's key: a string or number by its value, another object by identity.</summary>
+		internal static object Key (object? javaKey) => javaKey is JObject { Value: string or ValueType } o ? o.Value! : javaKey ?? throw new JavaException (Throw ("java/lang/NullPointerException", "key"));
+
+		internal static JObject NewHashtable () => new JObject (GetClass ("java/util/Hashtable"), new Dictionary<object, (object?, object?)> ());
+
+		internal static JObject NewMap (IEnumerable<(object? Key, object? Value)> entries)
+			=> new JObject (GetClass ("java/util/HashMap"), entries.ToDictionary (e => Key (e.Key), e => e));
 
 		/// <summary>A managed value as Java holds it: strings and lists become Java objects, peers their Java object.</summary>
 		internal static object? ToJava (object? managed) => managed switch {
@@ -189,8 +233,44 @@ namespace Java.Vm
 				if (root != null) {
 					c.Super = root.IsInterface ? null : ClassOf (root.BaseType!);
 					c.Interfaces.AddRange (root.GetInterfaces ().Select (RegisteredName).OfType<string> ().Select (GetClass));
+					if (root.IsSubclassOf (typeof (Java.Lang.Enum)))
+						Enum (c, root);
 				}
 				return c;
+			}
+		}
+
+		/// <summary>A Java enum: its constants are the static fields that the binding's [Register]
+		/// properties name, in their order; values() and valueOf(String) as the binding registers them.</summary>
+		static void Enum (JClass c, Type type)
+		{
+			const BindingFlags statics = BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly;
+			foreach (var p in type.GetProperties (statics).Where (p => p.PropertyType == type))
+				if (p.GetCustomAttribute<RegisterAttribute> () is { Signature: null } r)
+					Constant (c, r.Name);
+			foreach (var m in type.GetMethods (statics))
+				switch (m.GetCustomAttribute<RegisterAttribute> ()) {
+				case { Name: "values" } r:
+					c.Method ("values." + r.Signature, (s, a) => new JObject (GetClass (Return (r.Signature!)), c.Constants.ToArray<object?> ()));
+					break;
+				case { Name: "valueOf" } r:
+					c.Method ("valueOf." + r.Signature, (s, a) => c.Constants.FirstOrDefault (k => ((EnumValue) k.Value!).Name == Str (a [0]))
+						?? throw new JavaException (Throw ("java/lang/IllegalArgumentException", $"No enum constant {c.Name.Replace ('/', '.')}.{Str (a [0])}")));
+					break;
+				}
+		}
+
+		/// <summary>The enum constant of that name, made on first use.</summary>
+		internal static JObject Constant (JClass c, string name)
+		{
+			lock (c.Constants) {
+				var k = c.Constants.FirstOrDefault (k => ((EnumValue) k.Value!).Name == name);
+				if (k == null) {
+					c.Constants.Add (k = new JObject (c, new EnumValue (name, c.Constants.Count)));
+					lock (c.Statics)
+						c.Statics [name] = k;
+				}
+				return k;
 			}
 		}
 
@@ -345,15 +425,49 @@ namespace Java.Vm
 				plain &= !c.StandIn && c.App == null;
 			if (plain && name == "<init>" && args.Length == 0)
 				return null;
+			if (plain && name == "<init>" && sig == "(Lorg/json/JSONObject;)V") {
+				Load (self!, (JsonObject) ((JObject) args [0]!).Value!);
+				return null;
+			}
 			if (plain && name.Length > 3 && name.StartsWith ("get") && args.Length == 0)
-				return self! [name.Substring (3)] ?? Default (Return (sig));
+				return FromJson (self! [name.Substring (3)], Return (sig));
 			if (plain && name.Length > 2 && name.StartsWith ("is") && args.Length == 0)
-				return self! [name.Substring (2)] ?? false;
+				return FromJson (self! [name.Substring (2)], Return (sig));
 			if (plain && name.Length > 3 && name.StartsWith ("set") && args.Length == 1) {
 				self! [name.Substring (3)] = args [0];
 				return null;
 			}
 			throw new JavaException (Throw ("java/lang/NoSuchMethodError", $"{cls?.Name}.{nameAndSignature}"));
+		}
+
+		/// <summary>Loads a data object's properties from JSON: key "taxId" is property TaxId.</summary>
+		static void Load (JObject self, JsonObject json)
+		{
+			foreach (var kv in json)
+				self [char.ToUpperInvariant (kv.Key [0]) + kv.Key.Substring (1)] = kv.Value?.DeepClone ();
+		}
+
+		/// <summary>A property as the getter's JNI return type wants it; JSON is converted on the way.</summary>
+		static object? FromJson (object? value, string descriptor)
+		{
+			if (value is not JsonNode json)
+				return value ?? Default (descriptor);
+			switch (descriptor) {
+			case "Z": return json.GetValue<bool> ();
+			case "I": return (int) json.GetValue<double> ();
+			case "J": return (long) json.GetValue<double> ();
+			case "D": return json.GetValue<double> ();
+			case "Ljava/lang/String;": return NewString (json is JsonValue ? json.ToString () : json.ToJsonString ());
+			case "Ljava/lang/Long;": return new JObject (GetClass ("java/lang/Long"), (long) json.GetValue<double> ());
+			case "Ljava/lang/Double;": return new JObject (GetClass ("java/lang/Double"), json.GetValue<double> ());
+			case "Lorg/json/JSONObject;": return new JObject (GetClass ("org/json/JSONObject"), json.DeepClone ());
+			case "Ljava/util/Map;": return NewMap (json.AsObject ().Select (kv => ((object?) NewString (kv.Key), (object?) NewString (kv.Value?.ToString ()))));
+			}
+			if (json is JsonArray array)
+				return NewList (array.Select (item => item is JsonObject o ? FromJson (o, "Ljava/lang/Object;") : FromJson (item, "Ljava/lang/String;")));
+			var data = new JObject (GetClass ("java/lang/Object"));
+			Load (data, json.AsObject ());
+			return data;
 		}
 
 		static (Type, RegisterAttribute)? Override (Type app, string nameAndSignature) => overrides.GetOrAdd ((app, nameAndSignature), key => {

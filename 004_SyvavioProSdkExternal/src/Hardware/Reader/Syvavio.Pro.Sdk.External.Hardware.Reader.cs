@@ -304,3 +304,28 @@ public interface IReaderHandler : global::Android.Runtime.IJavaObject, global::S
 	/// </summary>
 	[global::Android.Runtime.Register("stop", "()V", "GetStopHandler:Syvavio.Pro.Sdk.External.Hardware.Reader.IReaderHandlerInvoker, zenvaZo")] void Stop();
 }
+
+[Register("syvavio/pro/sdk/external/hardware/reader/ReaderListener", "", "Syvavio.Pro.Sdk.External.Hardware.Reader.IReaderListenerInvoker")]
+public interface IReaderListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
+{
+}
+
+[Register("syvavio/pro/sdk/external/hardware/reader/ISettings", "", "Syvavio.Pro.Sdk.External.Hardware.Reader.ISettingsInvoker")]
+public interface ISettings : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
+{
+}
+
+[Register("syvavio/pro/sdk/external/hardware/reader/ITtkReaderHandler")]
+public interface ITtkReaderHandler : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
+{
+}
+
+internal sealed partial class IReaderListenerImplementor : global::Java.Lang.Object, IReaderListener
+{
+	object sender;
+
+	public IReaderListenerImplementor(object sender)
+	{
+		this.sender = sender;
+	}
+}

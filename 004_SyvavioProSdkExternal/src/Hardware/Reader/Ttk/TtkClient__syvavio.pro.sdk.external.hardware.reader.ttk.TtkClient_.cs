@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Syvavio.Pro.Sdk.External.Hardware.Reader.Ttk {
 	/// <java-name>syvavio/pro/sdk/external/hardware/reader/ttk/TtkClient</java-name>
 	[global::Android.Runtime.Register ("syvavio/pro/sdk/external/hardware/reader/ttk/TtkClient", DoNotGenerateAcw=true)]
-	public class TtkClient : global::Java.Lang.Object, global::Syvavio.Pro.Sdk.External.Hardware.Reader.Ttk.ITtkReaderHandler {
+	public class TtkClient : global::Java.Lang.Object, global::Syvavio.Pro.Sdk.External.Hardware.Reader.ITtkReaderHandler {
 
 
 		/// <summary>
@@ -649,25 +649,25 @@ namespace Syvavio.Pro.Sdk.External.Hardware.Reader.Ttk {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external.hardware.reader.ttk']/class[@name='TtkClient']/method[@name='refund' and count(parameter)=0]"
 		[Register ("refund", "()Libox/pro/sdk/external/hardware/reader/ITtkReaderHandler$PaymentOperationResult;", "GetRefundHandler")]
-		public virtual unsafe global::Syvavio.Pro.Sdk.External.Hardware.Reader.Ttk.TtkReaderHandlerPaymentOperationResult? Refund ()
+		public virtual unsafe global::Syvavio.Pro.Sdk.External.Hardware.Reader.TtkReaderHandlerPaymentOperationResult? Refund ()
 		{
 			const string __id = "refund.()Libox/pro/sdk/external/hardware/reader/ITtkReaderHandler$PaymentOperationResult;";
 			
 			// Blocks the calling thread until Java returns the refund result, so avoid the UI
 			// thread if the terminal exchange takes time.
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-			return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Hardware.Reader.Ttk.TtkReaderHandlerPaymentOperationResult> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Hardware.Reader.TtkReaderHandlerPaymentOperationResult> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external.hardware.reader.ttk']/class[@name='TtkClient']/method[@name='sale' and count(parameter)=0]"
 		[Register ("sale", "()Libox/pro/sdk/external/hardware/reader/ITtkReaderHandler$PaymentOperationResult;", "GetSaleHandler")]
-		public virtual unsafe global::Syvavio.Pro.Sdk.External.Hardware.Reader.Ttk.TtkReaderHandlerPaymentOperationResult? Sale ()
+		public virtual unsafe global::Syvavio.Pro.Sdk.External.Hardware.Reader.TtkReaderHandlerPaymentOperationResult? Sale ()
 		{
 			const string __id = "sale.()Libox/pro/sdk/external/hardware/reader/ITtkReaderHandler$PaymentOperationResult;";
 			
 			// A synchronous call, the same as Refund; the result may be null.
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-			return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Hardware.Reader.Ttk.TtkReaderHandlerPaymentOperationResult> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Hardware.Reader.TtkReaderHandlerPaymentOperationResult> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external.hardware.reader.ttk']/class[@name='TtkClient']/method[@name='setListener' and count(parameter)=1 and parameter[1][@type='syvavio.pro.sdk.external.hardware.reader.ReaderListener']]"
@@ -731,7 +731,7 @@ namespace Syvavio.Pro.Sdk.External.Hardware.Reader.Ttk {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external.hardware.reader.ttk']/class[@name='TtkClient']/method[@name='settlement' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("settlement", "(Ljava/lang/String;)Libox/pro/sdk/external/hardware/reader/ITtkReaderHandler$Result;", "GetSettlement_Ljava_lang_String_Handler")]
-		public virtual unsafe global::Syvavio.Pro.Sdk.External.Hardware.Reader.Ttk.TtkReaderHandlerResult? Settlement (string? p0)
+		public virtual unsafe global::Syvavio.Pro.Sdk.External.Hardware.Reader.TtkReaderHandlerResult? Settlement (string? p0)
 		{
 			const string __id = "settlement.(Ljava/lang/String;)Libox/pro/sdk/external/hardware/reader/ITtkReaderHandler$Result;";
 			// The settlement argument becomes a local Java string. It is freed in finally after
@@ -743,7 +743,7 @@ namespace Syvavio.Pro.Sdk.External.Hardware.Reader.Ttk {
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				// The result is wrapped before the finally block runs; only the argument reference
 				// is deleted there.
-				return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Hardware.Reader.Ttk.TtkReaderHandlerResult> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Hardware.Reader.TtkReaderHandlerResult> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -771,12 +771,12 @@ namespace Syvavio.Pro.Sdk.External.Hardware.Reader.Ttk {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external.hardware.reader.ttk']/class[@name='TtkClient']/method[@name='void' and count(parameter)=0]"
 		[Register ("void_", "()Libox/pro/sdk/external/hardware/reader/ITtkReaderHandler$PaymentOperationResult;", "GetVoid_Handler")]
-		public virtual unsafe global::Syvavio.Pro.Sdk.External.Hardware.Reader.Ttk.TtkReaderHandlerPaymentOperationResult? Void_ ()
+		public virtual unsafe global::Syvavio.Pro.Sdk.External.Hardware.Reader.TtkReaderHandlerPaymentOperationResult? Void_ ()
 		{
 			const string __id = "void_.()Libox/pro/sdk/external/hardware/reader/ITtkReaderHandler$PaymentOperationResult;";
 			
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-			return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Hardware.Reader.Ttk.TtkReaderHandlerPaymentOperationResult> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Hardware.Reader.TtkReaderHandlerPaymentOperationResult> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 	}

@@ -1,0 +1,31 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Syvavio.Pro.Sdk.External.Entities {
+
+	[global::Android.Runtime.Register ("syvavio/pro/sdk/external/entities/ScheduleItem", DoNotGenerateAcw=true)]
+	public partial class ScheduleItem : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("syvavio/pro/sdk/external/entities/ScheduleItem", typeof (ScheduleItem));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected ScheduleItem (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
