@@ -90,6 +90,7 @@ namespace Java.Vm
 		static readonly ConcurrentDictionary<(Type, string), Delegate> connectors = new ();
 		static readonly ConcurrentDictionary<(Type, string), (Type, RegisterAttribute)?> overrides = new ();
 		static readonly List<string> methodIds = new () { "" };
+		static readonly Dictionary<string, Action<JClass>> extensions = new ();
 
 		internal static JClass? ClassClass;
 		internal static readonly IntPtr Env = (IntPtr) 1;
@@ -221,6 +222,16 @@ namespace Java.Vm
 			}
 		}
 
+		/// <summary>Adds a stand-in's members to a class that the bindings describe, once it is made.</summary>
+		internal static void Extend (string name, Action<JClass> extension)
+		{
+			lock (sync)
+				if (classes.TryGetValue (name, out var c))
+					extension (c);
+				else
+					extensions [name] = extensions.TryGetValue (name, out var earlier) ? earlier + extension : extension;
+		}
+
 		internal static JClass GetClass (string name)
 		{
 			lock (sync) {
@@ -236,6 +247,8 @@ namespace Java.Vm
 					if (root.IsSubclassOf (typeof (Java.Lang.Enum)))
 						Enum (c, root);
 				}
+				if (extensions.Remove (name, out var extend))
+					extend (c);
 				return c;
 			}
 		}
@@ -461,7 +474,7 @@ namespace Java.Vm
 			case "Ljava/lang/Long;": return new JObject (GetClass ("java/lang/Long"), (long) json.GetValue<double> ());
 			case "Ljava/lang/Double;": return new JObject (GetClass ("java/lang/Double"), json.GetValue<double> ());
 			case "Lorg/json/JSONObject;": return new JObject (GetClass ("org/json/JSONObject"), json.DeepClone ());
-			case "Ljava/util/Map;": return NewMap (json.AsObject ().Select (kv => ((object?) NewString (kv.Key), (object?) NewString (kv.Value?.ToString ()))));
+			case "Ljava/util/Map;" or "Ljava/util/HashMap;": return NewMap (json.AsObject ().Select (kv => ((object?) NewString (kv.Key), (object?) NewString (kv.Value?.ToString ()))));
 			}
 			if (json is JsonArray array)
 				return NewList (array.Select (item => item is JsonObject o ? FromJson (o, "Ljava/lang/Object;") : FromJson (item, "Ljava/lang/String;")));
