@@ -341,9 +341,10 @@ namespace Syvavio.Pro.Sdk.External
             public unsafe ReaderHelper(PaymentController __self) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
             {
                 // A Java inner class constructor takes its enclosing instance as a hidden first
-                // parameter, so the JNI signature is built from the declaring type. For
-                // PaymentController this gives "(L<jni name of PaymentController>;)V".
-                string @as = "(L" + JNIEnv.GetJniName(base.GetType().DeclaringType) + ";)V";
+                // parameter, so the JNI signature names the enclosing class, PaymentController:
+                // "(L<jni name of PaymentController>;)V". It is named directly, not through
+                // GetType ().DeclaringType, so an app's subclass builds the same signature.
+                string @as = "(L" + JNIEnv.GetJniName(typeof(PaymentController)) + ";)V";
                 // The handle is already non-zero when the Java side created this object first and
                 // the runtime is now activating its managed peer. In that case no second Java
                 // instance is created.
