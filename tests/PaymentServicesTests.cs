@@ -148,39 +148,41 @@ namespace Tests
 		{
 			sdk.SetReaderType (Application.Context, ReaderType.P17, "00:1B:44:11:3A:B7");
 			sdk.Enable ();
-			var events = new List<string> ();
-			sdk.ReturnPowerOnNFCResult += (s, e) => events.Add ("on " + e.P0);
-			sdk.ReturnNFCApduResult += (s, e) => events.Add ($"apdu {e.P0} {e.P1} {e.P2}");
-			sdk.AutoConfigUpdate += (s, e) => events.Add ("progress " + e.P0);
-			sdk.AutoConfigFinished += (s, e) => events.Add ($"configured {e.P0} {e.P1}");
 			sdk.PowerOnNFC (1, 30);
 			sdk.SendApduByNFC ("00A4040007", 5);
-			sdk.StartAutoConfig ();
-			Assert.Equal (new [] { "on True", "apdu True 00A40400079000 7", "progress 0.25", "progress 0.5", "progress 1", "configured True config for P17" }, events);
+			sdk.PowerOffNFC (1);
+			Assert.Equal (new object[] { true }, listener.Of ("OnReturnPowerOnNFCResult").Single ());
+			Assert.Equal (new object[] { true, "00A40400079000", 7 }, listener.Of ("OnReturnNFCApduResult").Single ());
+			Assert.Equal (new object[] { true }, listener.Of ("OnReturnPowerOffNFCResult").Single ());
 
-			var mifare = new List<string> ();
-			sdk.WriteMifareCard += (s, e) => mifare.Add ("write " + e.P0);
-			sdk.ReadMifareCard += (s, e) => mifare.Add ("read " + e.P0.Get ("4"));
-			sdk.VerifyMifareCard += (s, e) => mifare.Add ("verify " + e.P0);
-			sdk.SearchMifareCard += (s, e) => mifare.Add ("search " + e.P0.Get ("uid"));
-			sdk.OperateMifareCard += (s, e) => mifare.Add ("operate " + e.P0.Get ("operation"));
-			sdk.TransferMifareData += (s, e) => mifare.Add ("transfer " + e.P0);
-			sdk.FinishMifareCard += (s, e) => mifare.Add ("finish " + e.P0);
 			sdk.SetMifareKeyValue ("FFFFFFFFFFFF");
 			sdk.SetMifareBlockaddr ("4");
 			sdk.SetMifareLen (4);
 			foreach (var (command, data) in new [] { (50, ""), (51, ""), (52, "DEADBEEF"), (53, ""), (54, "increment"), (55, ""), (56, "") })
 				sdk.DoMifareCard (data, command);
-			Assert.Equal (new [] { "search 04A1B2C3", "verify True", "write True", "read DEAD", "operate increment", "transfer DEADBEEF", "finish True" }, mifare);
+			Assert.Equal ("04A1B2C3", ((Hashtable) listener.Of ("OnSearchMifareCard").Single () [0]).Get ("uid").ToString ());
+			Assert.Equal (new object[] { true }, listener.Of ("OnVerifyMifareCard").Single ());
+			Assert.Equal (new object[] { true }, listener.Of ("OnWriteMifareCard").Single ());
+			Assert.Equal ("DEAD", ((Hashtable) listener.Of ("OnReadMifareCard").Single () [0]).Get ("4").ToString ());
+			Assert.Equal ("increment", ((Hashtable) listener.Of ("OnOperateMifareCard").Single () [0]).Get ("operation").ToString ());
+			Assert.Equal (new object[] { "DEADBEEF" }, listener.Of ("OnTransferMifareData").Single ());
+			Assert.Equal (new object[] { true }, listener.Of ("OnFinishMifareCard").Single ());
 			Assert.Equal ("command 56 on block 4: OK", sdk.MifareStatusMsg);
 			sdk.DoMifareCard ("", 99);
 			Assert.Equal ("Unknown Mifare command 99.", sdk.MifareStatusMsg);
 
-			sdk.ReturnPowerOffNFCResult += (s, e) => events.Add ("off " + e.P0);
-			sdk.PowerOffNFC (1);
-			Assert.Equal ("off True", events.Last ());
 			sdk.ReaderBeep (2);
 			Assert.Equal (new [] { "P17-4F2A", "Printer-58" }, sdk.GetBluetoothDevices (Application.Context).Select (d => d.Name));
+
+			var events = new List<string> ();
+			EventHandler<AutoConfigUpdateEventArgs> update = (s, e) => events.Add ("progress " + e.P0);
+			EventHandler<AutoConfigFinishedEventArgs> finished = (s, e) => events.Add ($"configured {e.P0} {e.P1}");
+			sdk.AutoConfigUpdate += update;
+			sdk.AutoConfigFinished += finished;
+			sdk.StartAutoConfig ();
+			sdk.AutoConfigUpdate -= update;
+			sdk.AutoConfigFinished -= finished;
+			Assert.Equal (new [] { "progress 0.25", "progress 0.5", "progress 1", "configured True config for P17" }, events);
 		}
 
 		[Fact]
