@@ -215,9 +215,12 @@ namespace Java.Vm
 		internal static JClass Define (string name, string? super = "java/lang/Object", params string [] interfaces)
 		{
 			lock (sync) {
-				var c = new JClass (name) { StandIn = true, Super = super == null ? null : GetClass (super) };
-				c.Interfaces.AddRange (interfaces.Select (GetClass));
-				classes [name] = c;
+				// A class already made from the bindings becomes the stand-in, so its subclasses keep it.
+				if (!classes.TryGetValue (name, out var c))
+					classes [name] = c = new JClass (name);
+				c.StandIn = true;
+				c.Super = super == null ? null : GetClass (super);
+				c.Interfaces.AddRange (interfaces.Select (GetClass).Except (c.Interfaces).ToList ());
 				return c;
 			}
 		}
