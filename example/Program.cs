@@ -1,12 +1,15 @@
 // Plays a point-of-sale app on the stand-in Android host: signs in to the payment SDK, listens to
 // its events, takes a card payment, reverses it and prints what came back.
 using System;
+using System.Globalization;
 using Android.App;
+using Android.Runtime;
 using Syvavio.Pro.Sdk.External;
 using static Syvavio.Pro.Sdk.External.PaymentController;
 
 var login = args.Length > 0 ? args [0] : "merchant@example.com";
 var password = args.Length > 1 ? args [1] : "secret";
+var amount = args.Length > 2 ? double.Parse (args [2], CultureInfo.InvariantCulture) : 250.0;
 var context = Application.Context;
 var sdk = PaymentController.Instance;
 
@@ -25,6 +28,10 @@ sdk.Finished += (s, e) => {
 };
 sdk.Error += (s, e) => Console.WriteLine ($"Error: {e.PaymentError?.Name ()} {e.Message}");
 
-sdk.StartPayment (context, new PaymentContext ());
-sdk.ReversePayment (context, paid, ReverseAction.Cancel, new Java.Lang.Double (0), Currency.Rub, "customer request", null);
+// PaymentContext binds no setters here: its Java properties are set through JNIEnv.
+var payment = new PaymentContext ();
+JNIEnv.CallVoidMethod (payment.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (payment.Handle), "setAmount", "(D)V"), new JValue (amount));
+JNIEnv.CallVoidMethod (payment.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (payment.Handle), "setDescription", "(Ljava/lang/String;)V"), new JValue (JNIEnv.NewString ("Order 17")));
+sdk.StartPayment (context, payment);
+sdk.ReversePayment (context, paid, ReverseAction.Cancel, new Java.Lang.Double (amount), Currency.Rub, "customer request", null);
 sdk.ReversePayment (context, "no-such-transaction", ReverseAction.Return, new Java.Lang.Double (0), Currency.Rub, null, null);
