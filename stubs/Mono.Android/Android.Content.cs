@@ -30,14 +30,8 @@ namespace Android.Content
 	{
 		public ComponentName (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		internal ComponentName (string pkg, string cls) : base (new JObject (JavaVM.GetClass ("android/content/ComponentName")).Handle, JniHandleOwnership.TransferLocalRef)
-		{
-			PackageName = pkg;
-			ClassName = cls;
-		}
-
-		public string PackageName { get; }
-		public string ClassName { get; }
+		internal ComponentName (string pkg, string cls) : base (new JObject (JavaVM.GetClass ("android/content/ComponentName")) {
+			["PackageName"] = JavaVM.NewString (pkg), ["ClassName"] = JavaVM.NewString (cls) }.Handle, JniHandleOwnership.TransferLocalRef) { }
 	}
 
 	[Register ("android/content/Intent", DoNotGenerateAcw = true)]

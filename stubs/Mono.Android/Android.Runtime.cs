@@ -27,7 +27,6 @@ namespace Android.Runtime
 		public string? Signature { get; set; }
 		public string? Connector { get; set; }
 		public bool DoNotGenerateAcw { get; set; }
-		public int ApiSince { get; set; }
 	}
 
 	public enum JniHandleOwnership
@@ -65,7 +64,6 @@ namespace Android.Runtime
 	public class XAPeerMembers : JniPeerMembers
 	{
 		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType) : base (jniPeerTypeName, managedPeerType) { }
-		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType, bool isInterface) : base (jniPeerTypeName, managedPeerType, isInterface) { }
 	}
 
 	public static class JNIEnv
@@ -75,8 +73,6 @@ namespace Android.Runtime
 		static JClass Class (IntPtr handle) => Object (handle) as JClass ?? throw new ArgumentException ("Not a Java class reference.", nameof (handle));
 
 		public static IntPtr FindClass (string classname) => JavaVM.GetClass (classname.Replace ('.', '/')).Handle;
-
-		public static IntPtr FindClass (Type type) => JavaVM.ClassOf (type).Handle;
 
 		public static IntPtr GetObjectClass (IntPtr jobject) => Object (jobject).Class.Handle;
 

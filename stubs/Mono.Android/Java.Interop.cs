@@ -31,7 +31,6 @@ namespace Java.Interop
 
 		public IntPtr Handle { get; }
 		public JniObjectReferenceType Type { get; }
-		public bool IsValid => Handle != IntPtr.Zero;
 	}
 
 	[StructLayout (LayoutKind.Explicit)]
@@ -69,7 +68,6 @@ namespace Java.Interop
 	{
 		internal readonly JClass Class;
 		internal JniType (JClass cls) => Class = cls;
-		public string Name => Class.Name;
 		public JniObjectReference PeerReference => new JniObjectReference (Class.Handle, JniObjectReferenceType.Global);
 	}
 
@@ -77,9 +75,7 @@ namespace Java.Interop
 	{
 		readonly Lazy<JniType> type;
 
-		public JniPeerMembers (string jniPeerTypeName, Type managedPeerType) : this (jniPeerTypeName, managedPeerType, managedPeerType.IsInterface) { }
-
-		public JniPeerMembers (string jniPeerTypeName, Type managedPeerType, bool isInterface)
+		public JniPeerMembers (string jniPeerTypeName, Type managedPeerType)
 		{
 			JniPeerTypeName = jniPeerTypeName;
 			ManagedPeerType = managedPeerType;

@@ -49,12 +49,6 @@ namespace Java.Util
 			lock (Entries)
 				return Entries.TryGetValue (JavaVM.Key (JavaVM.Get (key.Handle)), out var e) ? (Java.Lang.Object?) JavaVM.ToManaged (e.Value, typeof (object)) : null;
 		}
-
-		public virtual int Size ()
-		{
-			lock (Entries)
-				return Entries.Count;
-		}
 	}
 
 	[Register ("java/util/Date", DoNotGenerateAcw = true)]
@@ -63,8 +57,6 @@ namespace Java.Util
 		public Date (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public Date (long date) : base (new JObject (JavaVM.GetClass ("java/util/Date"), date).Handle, JniHandleOwnership.TransferLocalRef) { }
-
-		public virtual long Time => (long) JavaVM.Get (Handle)!.Value!;
 	}
 }
 

@@ -22,6 +22,15 @@ namespace Jars
 	{
 		const string Pkg = "syvavio/pro/sdk/external/";
 
+		/// <summary>A data object of the SDK: its properties as the getters read them.</summary>
+		internal static JObject Data (string cls, params (string Name, object? Value) [] fields)
+		{
+			var o = new JObject (JavaVM.GetClass (cls));
+			foreach (var (name, value) in fields)
+				o [name] = value is string s ? JavaVM.NewString (s) : value;
+			return o;
+		}
+
 		/// <summary>Sets each named constant's properties, as its Java enum declares them.</summary>
 		static void Constants (string enumClass, IEnumerable<(string Name, object [] Values)> constants, params string [] properties)
 			=> JavaVM.Extend (enumClass, c => {
@@ -122,14 +131,7 @@ namespace Jars
 
 		static JObject Enum (string enumClass, string name) => JavaVM.Constant (JavaVM.GetClass (Controller + "$" + enumClass), name);
 
-		/// <summary>A data object of the SDK: its properties as the getters read them.</summary>
-		static JObject Data (string cls, params (string Name, object? Value) [] fields)
-		{
-			var o = new JObject (Class (cls));
-			foreach (var (name, value) in fields)
-				o [name] = value is string s ? JavaVM.NewString (s) : value;
-			return o;
-		}
+		static JObject Data (string cls, params (string Name, object? Value) [] fields) => PaymentSdk.Data (Pkg + cls, fields);
 
 		static string? S (object? javaString) => JavaVM.Str (javaString);
 
@@ -463,13 +465,7 @@ namespace Jars
 			"onTransferMifareData.(Ljava/lang/String;)V onVerifyMifareCardResult.(Z)V onWaitingForCard.()V onWaitingForCardCanceled.()V " +
 			"onWriteMifareCardResult.(Z)V").Split (' ');
 
-		static JObject Data (string cls, params (string Name, object? Value) [] fields)
-		{
-			var o = new JObject (JavaVM.GetClass (cls));
-			foreach (var (name, value) in fields)
-				o [name] = value is string s ? JavaVM.NewString (s) : value;
-			return o;
-		}
+		static JObject Data (string cls, params (string Name, object? Value) [] fields) => PaymentSdk.Data (cls, fields);
 
 		static string? S (object? javaString) => JavaVM.Str (javaString);
 
