@@ -155,15 +155,14 @@ namespace Java.Interop
 		readonly JniPeerMembers members;
 		internal JniStaticFields (JniPeerMembers members) => this.members = members;
 
-		object? Get (string encodedMember)
-		{
+		object? Get (string encodedMember) => JavaVM.Boundary (() => {
 			var name = encodedMember.Substring (0, encodedMember.IndexOf ('.'));
 			for (var c = members.Class; c != null; c = c.Super)
 				lock (c.Statics)
 					if (c.Statics.TryGetValue (name, out var v))
 						return v;
-			throw (Exception) JavaVM.Peer (JavaVM.Throw ("java/lang/NoSuchFieldError", members.JniPeerTypeName + "." + encodedMember).Handle, typeof (Java.Lang.Throwable))!;
-		}
+			throw new JavaException (JavaVM.Throw ("java/lang/NoSuchFieldError", members.JniPeerTypeName + "." + encodedMember));
+		});
 
 		void Set (string encodedMember, object? value)
 		{
