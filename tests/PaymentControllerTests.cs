@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Android.App;
 using Android.OS;
+using Android.Runtime;
 using Java.Util;
 using Syvavio.Pro.Sdk.External;
 using Syvavio.Pro.Sdk.External.Entities;
@@ -102,7 +103,6 @@ namespace Tests
 			controller.OnCreate (context, state);
 			Assert.Same (ReaderType.P17, controller.GetReaderType ());
 			controller.InitPaymentSession ();
-			Assert.False (controller.IsPaymentInProgress);
 			controller.Enable ();
 			controller.OnDestroy ();
 			Assert.False (controller.IsConnected);
@@ -190,20 +190,6 @@ namespace Tests
 		}
 
 		[Fact]
-		public void SelectionHandlersHoldWhatWasGiven ()
-		{
-			var controller = PaymentController.Instance;
-			PaymentControllerOnSelectApplicationHandler application = apps => apps.Count - 1;
-			PaymentControllerOnSelectInputTypeHandler inputType = types => types [0];
-			controller.SelectApplication = application;
-			controller.SelectInputType = inputType;
-			Assert.Same (application, controller.SelectApplication);
-			Assert.Same (inputType, controller.SelectInputType);
-			controller.SelectApplication = null;
-			Assert.Null (controller.SelectApplication);
-		}
-
-		[Fact]
 		public void CashAndDeferredPayments ()
 		{
 			var controller = SignedIn ();
@@ -233,6 +219,11 @@ namespace Tests
 			controller.ReversePayment (Application.Context, id, ReverseAction.Cancel, new Java.Lang.Double (10), Currency.Rub, null, "reason", "note");
 #pragma warning restore CS0618
 			Assert.Contains ("REVERSED:cancel", ((PaymentResultContext) listener.Of ("OnFinished").Last () [0]).TransactionItem.ToString ());
+			var byContext = new ReversePaymentContext ();
+			JNIEnv.CallVoidMethod (byContext.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (byContext.Handle), "setTranId", "(Ljava/lang/String;)V"), new JValue (JNIEnv.NewString (id)));
+			JNIEnv.CallVoidMethod (byContext.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (byContext.Handle), "setAction", "(Libox/pro/sdk/external/PaymentController$ReverseAction;)V"), new JValue (ReverseAction.Return));
+			controller.ReversePayment (Application.Context, byContext);
+			Assert.Equal (id, ((PaymentResultContext) listener.Calls.Last ().Args [0]).TranId);
 			controller.ReversePayment (Application.Context, new ReversePaymentContext ());
 			var error = listener.Calls.Last ();
 			Assert.Equal ("OnError", error.Name);

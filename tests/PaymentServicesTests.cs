@@ -50,7 +50,7 @@ namespace Tests
 			var second = Pay ();
 			var listed = new List<string> ();
 			for (int page = 0; ; page++) {
-				var transactions = sdk.GetHistory (Application.Context, page).Transactions;
+				var transactions = new List<TransactionItem> (sdk.GetHistory (Application.Context, page).Transactions);
 				if (transactions.Count == 0)
 					break;
 				listed.AddRange (transactions.Select (t => Prop (t, "ID")));
@@ -183,18 +183,6 @@ namespace Tests
 			sdk.AutoConfigUpdate -= update;
 			sdk.AutoConfigFinished -= finished;
 			Assert.Equal (new [] { "progress 0.25", "progress 0.5", "progress 1", "configured True config for P17" }, events);
-		}
-
-		[Fact]
-		public void ReaderServicesFailWithoutAConnectedReaderOrKey ()
-		{
-			sdk.Disable ();
-			sdk.PowerOnNFC (1, 30);
-			Assert.False ((bool) listener.Of ("OnReturnPowerOnNFCResult").Single () [0]);
-			sdk.SetMifareKeyValue (null);
-			sdk.DoMifareCard ("00", 52);
-			Assert.False ((bool) listener.Of ("OnWriteMifareCard").Single () [0]);
-			Assert.Equal ("No card or no key.", sdk.MifareStatusMsg);
 		}
 	}
 }

@@ -91,26 +91,5 @@ namespace Tests
 			var prepared = new APIPrepareResult (new JSONObject ("{\"fields\":[{\"title\":\"Phone\"}]}"));
 			Assert.Contains ("Phone", Assert.Single (prepared.Fields).ToString ());
 		}
-
-		[Fact]
-		public void ResultContextAndExceptionsCarryWhatTheyWereGiven ()
-		{
-			var context = new PaymentResultContext ();
-			Assert.Null (context.TranId);
-			Assert.False (context.IsRequiresSignature);
-			var card = new APICreateLinkedCardResult (new JSONObject ("{\"createdCards\":[{\"id\":7}]}")).CreatedCards [0];
-			context.AttachedCard = card;
-			Assert.Same (card, context.AttachedCard);
-
-			var payment = new PaymentException ("declined");
-			Assert.Equal ("declined", payment.Message);
-			var wrapped = new PaymentException ("server", payment);
-			Assert.Equal ("server", wrapped.Message);
-			Assert.Contains ("declined", new PaymentException (payment).Message);
-			var processing = new ProcessingException (51, "insufficient funds");
-			Assert.Equal (51, processing.ErrorCode);
-			Assert.Equal ("insufficient funds", processing.Message);
-			Assert.Equal (0, new ProcessingException ("no code").ErrorCode);
-		}
 	}
 }

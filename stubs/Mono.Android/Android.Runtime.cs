@@ -190,10 +190,10 @@ namespace Android.Runtime
 		public void Add (T item) => Items.Add (JavaVM.ToJava (item));
 		public void Clear () => Items.Clear ();
 		public bool Contains (T item) => IndexOf (item) >= 0;
-		public void CopyTo (T[] array, int arrayIndex) => this.ToList ().CopyTo (array, arrayIndex);
+		public void CopyTo (T[] array, int arrayIndex) => Items.Select (Managed).ToList ().CopyTo (array, arrayIndex);
 		public IEnumerator<T> GetEnumerator () => Items.ToList ().Select (Managed).GetEnumerator ();
 		IEnumerator IEnumerable.GetEnumerator () => GetEnumerator ();
-		public int IndexOf (T item) => this.ToList ().IndexOf (item);
+		public int IndexOf (T item) => Items.Select (Managed).ToList ().IndexOf (item);
 		public void Insert (int index, T item) => Items.Insert (index, JavaVM.ToJava (item));
 		public bool Remove (T item)
 		{

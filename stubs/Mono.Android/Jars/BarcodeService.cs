@@ -55,6 +55,7 @@ namespace Jars
 				ActiveByProfile.Clear ();
 				Rules.Clear ();
 				Settings.Clear ();
+				LastError = "";
 				Active = true;
 				Current = DefaultProfile;
 				Add (new () { ["ProfileName"] = JavaVM.NewString (DefaultProfile) });
@@ -192,6 +193,8 @@ namespace Jars
 				var to = Name (Fields (a [1]));
 				if (string.IsNullOrEmpty (to))
 					return s.Error (Invalid, "The target profile has no name.");
+				if (to == from)
+					return 0;
 				if (s.Find (to) == null)
 					s.Add (new (Fields (a [1])));
 				s.Clear (to);
@@ -277,9 +280,11 @@ namespace Jars
 
 			foreach (var key in service.Methods.Keys.ToList ())
 				proxy.Method (key, (self, a) => JavaVM.Call ((JObject) ((JObject) self! ["remote"]!) ["service"]!, key, a));
+			// One service, whose state every binding shares.
+			var instance = new JObject (service, new State ());
 			lock (global::Android.Content.Context.Services)
 				global::Android.Content.Context.Services [Descriptor] = () =>
-					new JObject (JavaVM.GetClass ("android/os/Binder")) { ["service"] = new JObject (service, new State ()) };
+					new JObject (JavaVM.GetClass ("android/os/Binder")) { ["service"] = instance };
 		}
 	}
 }

@@ -41,11 +41,47 @@ namespace Jars
 
 		internal static void Load ()
 		{
-			// ISO 4217 numeric code and exponent of the currencies this stand-in knows.
+			// ISO 4217 numeric code and exponent of each currency; IDH has no ISO 4217 entry and answers 0 and 2.
 			Constants (Pkg + "PaymentController$Currency", new (string, object []) [] {
-				("USD", new object [] { 840, 2 }), ("EUR", new object [] { 978, 2 }), ("RUB", new object [] { 643, 2 }),
-				("GBP", new object [] { 826, 2 }), ("CHF", new object [] { 756, 2 }), ("JPY", new object [] { 392, 0 }),
-				("KWD", new object [] { 414, 3 }), ("KZT", new object [] { 398, 2 }), ("UAH", new object [] { 980, 2 }),
+				("AED", new object [] { 784, 2 }), ("AFN", new object [] { 971, 2 }), ("ALL", new object [] { 8, 2 }), ("AMD", new object [] { 51, 2 }),
+				("ANG", new object [] { 532, 2 }), ("AOA", new object [] { 973, 2 }), ("ARS", new object [] { 32, 2 }), ("AUD", new object [] { 36, 2 }),
+				("AWG", new object [] { 533, 2 }), ("AZN", new object [] { 944, 2 }), ("BAM", new object [] { 977, 2 }), ("BBD", new object [] { 52, 2 }),
+				("BDT", new object [] { 50, 2 }), ("BGN", new object [] { 975, 2 }), ("BHD", new object [] { 48, 3 }), ("BIF", new object [] { 108, 0 }),
+				("BMD", new object [] { 60, 2 }), ("BND", new object [] { 96, 2 }), ("BOB", new object [] { 68, 2 }), ("BRL", new object [] { 986, 2 }),
+				("BSD", new object [] { 44, 2 }), ("BTN", new object [] { 64, 2 }), ("BWP", new object [] { 72, 2 }), ("BYR", new object [] { 974, 0 }),
+				("BZD", new object [] { 84, 2 }), ("CAD", new object [] { 124, 2 }), ("CDF", new object [] { 976, 2 }), ("CHF", new object [] { 756, 2 }),
+				("CLP", new object [] { 152, 0 }), ("CNY", new object [] { 156, 2 }), ("COP", new object [] { 170, 2 }), ("CRC", new object [] { 188, 2 }),
+				("CUP", new object [] { 192, 2 }), ("CVE", new object [] { 132, 2 }), ("CZK", new object [] { 203, 2 }), ("DJF", new object [] { 262, 0 }),
+				("DKK", new object [] { 208, 2 }), ("DOP", new object [] { 214, 2 }), ("DZD", new object [] { 12, 2 }), ("EGP", new object [] { 818, 2 }),
+				("ERN", new object [] { 232, 2 }), ("ETB", new object [] { 230, 2 }), ("EUR", new object [] { 978, 2 }), ("FJD", new object [] { 242, 2 }),
+				("FKP", new object [] { 238, 2 }), ("GBP", new object [] { 826, 2 }), ("GEL", new object [] { 981, 2 }), ("GHC", new object [] { 288, 2 }),
+				("GIP", new object [] { 292, 2 }), ("GMD", new object [] { 270, 2 }), ("GNF", new object [] { 324, 0 }), ("GTQ", new object [] { 320, 2 }),
+				("GYD", new object [] { 328, 2 }), ("HKD", new object [] { 344, 2 }), ("HNL", new object [] { 340, 2 }), ("HRK", new object [] { 191, 2 }),
+				("HTG", new object [] { 332, 2 }), ("HUF", new object [] { 348, 2 }), ("IDR", new object [] { 360, 2 }), ("ILS", new object [] { 376, 2 }),
+				("INR", new object [] { 356, 2 }), ("IQD", new object [] { 368, 3 }), ("IRR", new object [] { 364, 2 }), ("ISK", new object [] { 352, 0 }),
+				("JMD", new object [] { 388, 2 }), ("JOD", new object [] { 400, 3 }), ("JPY", new object [] { 392, 0 }), ("KES", new object [] { 404, 2 }),
+				("KGS", new object [] { 417, 2 }), ("KHR", new object [] { 116, 2 }), ("KMF", new object [] { 174, 0 }), ("KPW", new object [] { 408, 2 }),
+				("KRW", new object [] { 410, 0 }), ("KWD", new object [] { 414, 3 }), ("KYD", new object [] { 136, 2 }), ("KZT", new object [] { 398, 2 }),
+				("LAK", new object [] { 418, 2 }), ("LBP", new object [] { 422, 2 }), ("LKR", new object [] { 144, 2 }), ("LRD", new object [] { 430, 2 }),
+				("LSL", new object [] { 426, 2 }), ("LTL", new object [] { 440, 2 }), ("LVL", new object [] { 428, 2 }), ("LYD", new object [] { 434, 3 }),
+				("MAD", new object [] { 504, 2 }), ("MDL", new object [] { 498, 2 }), ("MGA", new object [] { 969, 2 }), ("MKD", new object [] { 807, 2 }),
+				("MMK", new object [] { 104, 2 }), ("MNT", new object [] { 496, 2 }), ("MOP", new object [] { 446, 2 }), ("MRO", new object [] { 478, 2 }),
+				("MUR", new object [] { 480, 2 }), ("MVR", new object [] { 462, 2 }), ("MWK", new object [] { 454, 2 }), ("MXN", new object [] { 484, 2 }),
+				("MXV", new object [] { 979, 2 }), ("MYR", new object [] { 458, 2 }), ("MZN", new object [] { 943, 2 }), ("NAD", new object [] { 516, 2 }),
+				("NGN", new object [] { 566, 2 }), ("NIO", new object [] { 558, 2 }), ("NOK", new object [] { 578, 2 }), ("NPR", new object [] { 524, 2 }),
+				("NZD", new object [] { 554, 2 }), ("OMR", new object [] { 512, 3 }), ("PAB", new object [] { 590, 2 }), ("PEN", new object [] { 604, 2 }),
+				("PGK", new object [] { 598, 2 }), ("PHP", new object [] { 608, 2 }), ("PKR", new object [] { 586, 2 }), ("PLN", new object [] { 985, 2 }),
+				("PYG", new object [] { 600, 0 }), ("QAR", new object [] { 634, 2 }), ("RON", new object [] { 946, 2 }), ("RUB", new object [] { 643, 2 }),
+				("RWF", new object [] { 646, 0 }), ("SAR", new object [] { 682, 2 }), ("SBD", new object [] { 90, 2 }), ("SCR", new object [] { 690, 2 }),
+				("SEK", new object [] { 752, 2 }), ("SGD", new object [] { 702, 2 }), ("SHP", new object [] { 654, 2 }), ("SLL", new object [] { 694, 2 }),
+				("SOS", new object [] { 706, 2 }), ("SRD", new object [] { 968, 2 }), ("STD", new object [] { 678, 2 }), ("SVC", new object [] { 222, 2 }),
+				("SYP", new object [] { 760, 2 }), ("THB", new object [] { 764, 2 }), ("TJS", new object [] { 972, 2 }), ("TMT", new object [] { 934, 2 }),
+				("TND", new object [] { 788, 3 }), ("TOP", new object [] { 776, 2 }), ("TRY", new object [] { 949, 2 }), ("TTD", new object [] { 780, 2 }),
+				("TWD", new object [] { 901, 2 }), ("TZS", new object [] { 834, 2 }), ("UAH", new object [] { 980, 2 }), ("UGX", new object [] { 800, 0 }),
+				("USD", new object [] { 840, 2 }), ("UYU", new object [] { 858, 2 }), ("UZS", new object [] { 860, 2 }), ("VND", new object [] { 704, 0 }),
+				("VUV", new object [] { 548, 0 }), ("WST", new object [] { 882, 2 }), ("XAF", new object [] { 950, 0 }), ("XCD", new object [] { 951, 2 }),
+				("XOF", new object [] { 952, 0 }), ("XPF", new object [] { 953, 0 }), ("YER", new object [] { 886, 2 }), ("ZMK", new object [] { 894, 2 }),
+				("ZWD", new object [] { 716, 2 }),
 			}, "Code", "E");
 			JavaVM.Extend (Pkg + "PaymentController$Currency", c => c
 				.Method ("getCode.()I", (self, a) => self! ["Code"] ?? 0)
@@ -222,8 +258,17 @@ namespace Jars
 				return null;
 			});
 			On ("onCreate.(" + Ctx + "Landroid/os/Bundle;)V", (s, a) => {
-				if (a [1] is JObject bundle && S (bundle ["readerType"]) is string type)
+				if (a [1] is not JObject bundle)
+					return null;
+				if (S (bundle ["readerType"]) is string type)
 					(s.ReaderType, s.ReaderAddress) = (Enum ("ReaderType", type), S (bundle ["readerAddress"]));
+				if (S (bundle ["requestType"]) is string request)
+					requestType = Enum ("RequestType", request);
+				if (S (bundle ["customReaderParams"]) is string saved) {
+					s.ReaderParams = JavaVM.NewHashtable ();
+					foreach (var entry in saved.Split (';', StringSplitOptions.RemoveEmptyEntries).Select (e => e.Split ('=', 2)))
+						((Dictionary<object, (object?, object?)>) s.ReaderParams.Value!) [entry [0]] = (JavaVM.NewString (entry [0]), JavaVM.NewString (entry [1]));
+				}
 				return null;
 			});
 			On ("onDestroy.()V", (s, a) => (s.Connected, s.InProgress, s.Listener) = (false, false, null));
@@ -285,7 +330,7 @@ namespace Jars
 			const string Reversal = "reversePayment.(" + Ctx + Str + "Libox/pro/sdk/external/PaymentController$ReverseAction;Ljava/lang/Double;Libox/pro/sdk/external/PaymentController$Currency;";
 			On (Reversal + "Lorg/json/JSONObject;" + Str + Str + ")V", (s, a) => Reverse (s, S (a [1]), (JObject?) a [2]));
 			On (Reversal + Str + Str + ")V", (s, a) => Reverse (s, S (a [1]), (JObject?) a [2]));
-			On ("reversePayment.(" + Ctx + "Libox/pro/sdk/external/ReversePaymentContext;)V", (s, a) => Reverse (s, null, null));
+			On ("reversePayment.(" + Ctx + "Libox/pro/sdk/external/ReversePaymentContext;)V", (s, a) => Reverse (s, S (((JObject?) a [1])? ["TranId"]), (JObject?) ((JObject?) a [1])? ["Action"]));
 			On ("adjust.(" + Ctx + "I[B)Libox/pro/sdk/external/entities/APIResult;", (s, a) => Result (Find (s, "ID", a [1]!.ToString ()), $"No transaction {a [1]}."));
 			foreach (var adjust in new [] { "adjust", "adjustReverse" })
 				On (adjust + ".(" + Ctx + Str + Str + Str + "[B)Libox/pro/sdk/external/entities/APIResult;", (s, a) => {
@@ -366,7 +411,7 @@ namespace Jars
 					("Product", S (a [1])), ("Code", S (f.Item1)), ("Value", S (f.Item2)))))));
 			});
 			On ("settlement.()Libox/pro/sdk/external/entities/SettlementResult;", (s, a) => {
-				var batch = s.Transactions.Skip (s.Settled).ToList ();
+				var batch = s.Transactions.Skip (s.Settled).Where (t => !(S (t ["State"])?.StartsWith ("REVERSED") ?? false)).ToList ();
 				s.Settled = s.Transactions.Count;
 				return Data ("entities/SettlementResult", ("Count", batch.Count), ("Total", batch.Sum (t => (double) t ["Amount"]!)),
 					("TranIds", string.Join (",", batch.Select (t => S (t ["ID"])))));
