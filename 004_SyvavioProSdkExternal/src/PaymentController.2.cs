@@ -552,17 +552,17 @@ namespace Syvavio.Pro.Sdk.External {
 		{
 			global::Syvavio.Pro.Sdk.External.PaymentController __this = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Android.Content.Context? p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
-			string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			string? p1 = global::Android.Runtime.JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.GetTransactionByID (p0, p1));
 		}
 #pragma warning restore 0169
 
-// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']/method[@name='getTransactionByID' and count(parameter)=2]"
+// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']/method[@name='getTransactionByID' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("getTransactionByID", "(Landroid/content/Context;Ljava/lang/String;)Libox/pro/sdk/external/entities/APIPaymentActionResult;", "GetGetTransactionByID_Landroid_content_Context_Ljava_lang_String_Handler")]
 		public unsafe virtual global::Syvavio.Pro.Sdk.External.Entities.APIPaymentActionResult? GetTransactionByID (global::Android.Content.Context? p0, string? p1)
 		{
 			const string __id = "getTransactionByID.(Landroid/content/Context;Ljava/lang/String;)Libox/pro/sdk/external/entities/APIPaymentActionResult;";
-			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p1 = global::Android.Runtime.JNIEnv.NewString (p1);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
@@ -570,7 +570,7 @@ namespace Syvavio.Pro.Sdk.External {
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Entities.APIPaymentActionResult> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
-				JNIEnv.DeleteLocalRef (native_p1);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
 			}
 		}
 
@@ -586,17 +586,17 @@ namespace Syvavio.Pro.Sdk.External {
 		{
 			global::Syvavio.Pro.Sdk.External.PaymentController __this = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Android.Content.Context? p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
-			string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			string? p1 = global::Android.Runtime.JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.GetTransactionByInvoice (p0, p1));
 		}
 #pragma warning restore 0169
 
-// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']/method[@name='getTransactionByInvoice' and count(parameter)=2]"
+// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']/method[@name='getTransactionByInvoice' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("getTransactionByInvoice", "(Landroid/content/Context;Ljava/lang/String;)Libox/pro/sdk/external/entities/APIPaymentActionResult;", "GetGetTransactionByInvoice_Landroid_content_Context_Ljava_lang_String_Handler")]
 		public unsafe virtual global::Syvavio.Pro.Sdk.External.Entities.APIPaymentActionResult? GetTransactionByInvoice (global::Android.Content.Context? p0, string? p1)
 		{
 			const string __id = "getTransactionByInvoice.(Landroid/content/Context;Ljava/lang/String;)Libox/pro/sdk/external/entities/APIPaymentActionResult;";
-			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p1 = global::Android.Runtime.JNIEnv.NewString (p1);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
@@ -604,7 +604,7 @@ namespace Syvavio.Pro.Sdk.External {
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Entities.APIPaymentActionResult> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
-				JNIEnv.DeleteLocalRef (native_p1);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
 			}
 		}
 
@@ -620,17 +620,17 @@ namespace Syvavio.Pro.Sdk.External {
 		{
 			global::Syvavio.Pro.Sdk.External.PaymentController __this = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Android.Content.Context? p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
-			string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			string? p1 = global::Android.Runtime.JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.GetTransactionByRRN (p0, p1));
 		}
 #pragma warning restore 0169
 
-// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']/method[@name='getTransactionByRRN' and count(parameter)=2]"
+// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']/method[@name='getTransactionByRRN' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("getTransactionByRRN", "(Landroid/content/Context;Ljava/lang/String;)Libox/pro/sdk/external/entities/APIPaymentActionResult;", "GetGetTransactionByRRN_Landroid_content_Context_Ljava_lang_String_Handler")]
 		public unsafe virtual global::Syvavio.Pro.Sdk.External.Entities.APIPaymentActionResult? GetTransactionByRRN (global::Android.Content.Context? p0, string? p1)
 		{
 			const string __id = "getTransactionByRRN.(Landroid/content/Context;Ljava/lang/String;)Libox/pro/sdk/external/entities/APIPaymentActionResult;";
-			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p1 = global::Android.Runtime.JNIEnv.NewString (p1);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
@@ -638,7 +638,7 @@ namespace Syvavio.Pro.Sdk.External {
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Entities.APIPaymentActionResult> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
-				JNIEnv.DeleteLocalRef (native_p1);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
 			}
 		}
 
@@ -682,7 +682,7 @@ namespace Syvavio.Pro.Sdk.External {
 		}
 #pragma warning restore 0169
 
-// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']/method[@name='onCreate' and count(parameter)=2]"
+// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']/method[@name='onCreate' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.os.Bundle']]"
 		[global::Android.Runtime.Register ("onCreate", "(Landroid/content/Context;Landroid/os/Bundle;)V", "GetOnCreate_Landroid_content_Context_Landroid_os_Bundle_Handler")]
 		public unsafe virtual void OnCreate (global::Android.Content.Context? p0, global::Android.OS.Bundle? p1)
 		{
@@ -732,7 +732,7 @@ namespace Syvavio.Pro.Sdk.External {
 		}
 #pragma warning restore 0169
 
-// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']/method[@name='onSaveInstanceState' and count(parameter)=1]"
+// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']/method[@name='onSaveInstanceState' and count(parameter)=1 and parameter[1][@type='android.os.Bundle']]"
 		[global::Android.Runtime.Register ("onSaveInstanceState", "(Landroid/os/Bundle;)V", "GetOnSaveInstanceState_Landroid_os_Bundle_Handler")]
 		public unsafe virtual void OnSaveInstanceState (global::Android.OS.Bundle? p0)
 		{
@@ -757,7 +757,7 @@ namespace Syvavio.Pro.Sdk.External {
 		}
 #pragma warning restore 0169
 
-// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']/method[@name='powerOffNFC' and count(parameter)=1]"
+// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']/method[@name='powerOffNFC' and count(parameter)=1 and parameter[1][@type='int']]"
 		[global::Android.Runtime.Register ("powerOffNFC", "(I)V", "GetPowerOffNFC_IHandler")]
 		public unsafe virtual void PowerOffNFC (int p0)
 		{
@@ -782,7 +782,7 @@ namespace Syvavio.Pro.Sdk.External {
 		}
 #pragma warning restore 0169
 
-// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']/method[@name='powerOnNFC' and count(parameter)=2]"
+// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']/method[@name='powerOnNFC' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
 		[global::Android.Runtime.Register ("powerOnNFC", "(II)V", "GetPowerOnNFC_IIHandler")]
 		public unsafe virtual void PowerOnNFC (int p0, int p1)
 		{
@@ -805,18 +805,18 @@ namespace Syvavio.Pro.Sdk.External {
 		{
 			global::Syvavio.Pro.Sdk.External.PaymentController __this = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Android.Content.Context? p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
-			string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			string? p1 = global::Android.Runtime.JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			global::System.Collections.Generic.IDictionary<string, string>? p2 = global::Android.Runtime.JavaDictionary<string, string>.FromJniHandle (native_p2, JniHandleOwnership.DoNotTransfer);
 			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.PrepareProduct (p0, p1, p2));
 		}
 #pragma warning restore 0169
 
-// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']/method[@name='prepareProduct' and count(parameter)=3]"
+// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']/method[@name='prepareProduct' and count(parameter)=3 and parameter[1][@type='android.content.Context'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.util.Map&lt;java.lang.String, java.lang.String&gt;']]"
 		[global::Android.Runtime.Register ("prepareProduct", "(Landroid/content/Context;Ljava/lang/String;Ljava/util/Map;)Libox/pro/sdk/external/entities/APIPrepareResult;", "GetPrepareProduct_Landroid_content_Context_Ljava_lang_String_Ljava_util_Map_Handler")]
 		public unsafe virtual global::Syvavio.Pro.Sdk.External.Entities.APIPrepareResult? PrepareProduct (global::Android.Content.Context? p0, string? p1, global::System.Collections.Generic.IDictionary<string, string>? p2)
 		{
 			const string __id = "prepareProduct.(Landroid/content/Context;Ljava/lang/String;Ljava/util/Map;)Libox/pro/sdk/external/entities/APIPrepareResult;";
-			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p1 = global::Android.Runtime.JNIEnv.NewString (p1);
 			IntPtr native_p2 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p2);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
@@ -826,8 +826,8 @@ namespace Syvavio.Pro.Sdk.External {
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Entities.APIPrepareResult> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
-				JNIEnv.DeleteLocalRef (native_p1);
-				JNIEnv.DeleteLocalRef (native_p2);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p2);
 			}
 		}
 
@@ -846,7 +846,7 @@ namespace Syvavio.Pro.Sdk.External {
 		}
 #pragma warning restore 0169
 
-// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']/method[@name='readerBeep' and count(parameter)=1]"
+// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']/method[@name='readerBeep' and count(parameter)=1 and parameter[1][@type='int']]"
 		[global::Android.Runtime.Register ("readerBeep", "(I)V", "GetReaderBeep_IHandler")]
 		public unsafe virtual void ReaderBeep (int p0)
 		{
@@ -872,7 +872,7 @@ namespace Syvavio.Pro.Sdk.External {
 		}
 #pragma warning restore 0169
 
-// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']/method[@name='removeLinkedCard' and count(parameter)=2]"
+// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']/method[@name='removeLinkedCard' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='int']]"
 		[global::Android.Runtime.Register ("removeLinkedCard", "(Landroid/content/Context;I)Libox/pro/sdk/external/entities/APIResult;", "GetRemoveLinkedCard_Landroid_content_Context_IHandler")]
 		public unsafe virtual global::Syvavio.Pro.Sdk.External.Entities.APIResult? RemoveLinkedCard (global::Android.Content.Context? p0, int p1)
 		{
@@ -901,7 +901,7 @@ namespace Syvavio.Pro.Sdk.External {
 		}
 #pragma warning restore 0169
 
-// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']/method[@name='reversePayment' and count(parameter)=2]"
+// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']/method[@name='reversePayment' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='syvavio.pro.sdk.external.ReversePaymentContext']]"
 		[global::Android.Runtime.Register ("reversePayment", "(Landroid/content/Context;Libox/pro/sdk/external/ReversePaymentContext;)V", "GetReversePayment_Landroid_content_Context_Libox_pro_sdk_external_ReversePaymentContext_Handler")]
 		public unsafe virtual void ReversePayment (global::Android.Content.Context? p0, global::Syvavio.Pro.Sdk.External.ReversePaymentContext? p1)
 		{
@@ -924,24 +924,24 @@ namespace Syvavio.Pro.Sdk.External {
 		{
 			global::Syvavio.Pro.Sdk.External.PaymentController __this = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Android.Content.Context? p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
-			string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			string? p1 = global::Android.Runtime.JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			global::Syvavio.Pro.Sdk.External.PaymentController.ReverseAction? p2 = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReverseAction> (native_p2, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Double? p3 = global::Java.Lang.Object.GetObject<global::Java.Lang.Double> (native_p3, JniHandleOwnership.DoNotTransfer);
 			global::Syvavio.Pro.Sdk.External.PaymentController.Currency? p4 = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.Currency> (native_p4, JniHandleOwnership.DoNotTransfer);
-			string? p5 = JNIEnv.GetString (native_p5, JniHandleOwnership.DoNotTransfer);
-			string? p6 = JNIEnv.GetString (native_p6, JniHandleOwnership.DoNotTransfer);
+			string? p5 = global::Android.Runtime.JNIEnv.GetString (native_p5, JniHandleOwnership.DoNotTransfer);
+			string? p6 = global::Android.Runtime.JNIEnv.GetString (native_p6, JniHandleOwnership.DoNotTransfer);
 			__this.ReversePayment (p0, p1, p2, p3, p4, p5, p6);
 		}
 #pragma warning restore 0169
 
-// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']/method[@name='reversePayment' and count(parameter)=7]"
+// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']/method[@name='reversePayment' and count(parameter)=7 and parameter[1][@type='android.content.Context'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='syvavio.pro.sdk.external.PaymentController.ReverseAction'] and parameter[4][@type='java.lang.Double'] and parameter[5][@type='syvavio.pro.sdk.external.PaymentController.Currency'] and parameter[6][@type='java.lang.String'] and parameter[7][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("reversePayment", "(Landroid/content/Context;Ljava/lang/String;Libox/pro/sdk/external/PaymentController$ReverseAction;Ljava/lang/Double;Libox/pro/sdk/external/PaymentController$Currency;Ljava/lang/String;Ljava/lang/String;)V", "GetReversePayment_Landroid_content_Context_Ljava_lang_String_Libox_pro_sdk_external_PaymentController_ReverseAction_Ljava_lang_Double_Libox_pro_sdk_external_PaymentController_Currency_Ljava_lang_String_Ljava_lang_String_Handler")]
 		public unsafe virtual void ReversePayment (global::Android.Content.Context? p0, string? p1, global::Syvavio.Pro.Sdk.External.PaymentController.ReverseAction? p2, global::Java.Lang.Double? p3, global::Syvavio.Pro.Sdk.External.PaymentController.Currency? p4, string? p5, string? p6)
 		{
 			const string __id = "reversePayment.(Landroid/content/Context;Ljava/lang/String;Libox/pro/sdk/external/PaymentController$ReverseAction;Ljava/lang/Double;Libox/pro/sdk/external/PaymentController$Currency;Ljava/lang/String;Ljava/lang/String;)V";
-			IntPtr native_p1 = JNIEnv.NewString (p1);
-			IntPtr native_p5 = JNIEnv.NewString (p5);
-			IntPtr native_p6 = JNIEnv.NewString (p6);
+			IntPtr native_p1 = global::Android.Runtime.JNIEnv.NewString (p1);
+			IntPtr native_p5 = global::Android.Runtime.JNIEnv.NewString (p5);
+			IntPtr native_p6 = global::Android.Runtime.JNIEnv.NewString (p6);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [7];
 				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
@@ -953,9 +953,9 @@ namespace Syvavio.Pro.Sdk.External {
 				__args [6] = new JniArgumentValue (native_p6);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
-				JNIEnv.DeleteLocalRef (native_p1);
-				JNIEnv.DeleteLocalRef (native_p5);
-				JNIEnv.DeleteLocalRef (native_p6);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p5);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p6);
 			}
 		}
 
