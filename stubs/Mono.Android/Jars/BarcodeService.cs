@@ -1,8 +1,8 @@
 // Stand-in for the barcode scanner service (a device service in another app) and the Java side
 // of its AIDL interface: IBarcodeReaderServiceInterface$Stub, its Proxy, and the service behind a
-// binder that Context.BindService hands out for the interface's name. One plain in-memory state, shared by every binding: the
-// reader's active flag, profiles, data formatting rules and the settings last written for each
-// symbology and profile. No scanner, no decoding.
+// binder that Context.BindService hands out for the interface's name. One plain in-memory state,
+// shared by every binding: the reader's active flag, profiles, data formatting rules and the
+// settings last written for each symbology and profile. No scanner, no decoding.
 using System;
 using System.Collections.Generic;
 using System.Linq;
