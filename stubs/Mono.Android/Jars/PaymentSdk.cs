@@ -201,6 +201,17 @@ namespace Jars
 			return item;
 		}
 
+		/// <summary>A java.util.Hashtable of the given string keys and values.</summary>
+		static JObject Table (params (string, string?) [] entries)
+		{
+			var table = JavaVM.NewHashtable ();
+			foreach (var (key, value) in entries)
+				((Dictionary<object, (object?, object?)>) table.Value!) [key] = (JavaVM.NewString (key), JavaVM.NewString (value));
+			return table;
+		}
+
+		static bool Reversed (JObject t) => S (t ["State"])?.StartsWith ("REVERSED") ?? false;
+
 		static string Receipt (JObject t) => $"Receipt {S (t ["ID"])}\nInvoice {S (t ["Invoice"])}\nAmount {t ["Amount"]} {(t ["Currency"] as JObject)?.Value}\nState {S (t ["State"])}\n";
 
 		internal static void Load ()
@@ -264,11 +275,8 @@ namespace Jars
 					(s.ReaderType, s.ReaderAddress) = (Enum ("ReaderType", type), S (bundle ["readerAddress"]));
 				if (S (bundle ["requestType"]) is string request)
 					requestType = Enum ("RequestType", request);
-				if (S (bundle ["customReaderParams"]) is string saved) {
-					s.ReaderParams = JavaVM.NewHashtable ();
-					foreach (var entry in saved.Split (';', StringSplitOptions.RemoveEmptyEntries).Select (e => e.Split ('=', 2)))
-						((Dictionary<object, (object?, object?)>) s.ReaderParams.Value!) [entry [0]] = (JavaVM.NewString (entry [0]), JavaVM.NewString (entry [1]));
-				}
+				if (S (bundle ["customReaderParams"]) is string saved)
+					s.ReaderParams = Table (saved.Split (';', StringSplitOptions.RemoveEmptyEntries).Select (e => e.Split ('=', 2)).Select (e => (e [0], (string?) e [1])).ToArray ());
 				return null;
 			});
 			On ("onDestroy.()V", (s, a) => (s.Connected, s.InProgress, s.Listener) = (false, false, null));
@@ -411,14 +419,14 @@ namespace Jars
 					("Product", S (a [1])), ("Code", S (f.Item1)), ("Value", S (f.Item2)))))));
 			});
 			On ("settlement.()Libox/pro/sdk/external/entities/SettlementResult;", (s, a) => {
-				var batch = s.Transactions.Skip (s.Settled).Where (t => !(S (t ["State"])?.StartsWith ("REVERSED") ?? false)).ToList ();
+				var batch = s.Transactions.Skip (s.Settled).Where (t => !Reversed (t)).ToList ();
 				s.Settled = s.Transactions.Count;
 				return Data ("entities/SettlementResult", ("Count", batch.Count), ("Total", batch.Sum (t => (double) t ["Amount"]!)),
 					("TranIds", string.Join (",", batch.Select (t => S (t ["ID"])))));
 			});
 			object? Balance (Sdk s, JObject? currency, string? card)
 			{
-				var inCurrency = s.Transactions.Where (t => t ["Currency"] == currency && !(S (t ["State"])?.StartsWith ("REVERSED") ?? false));
+				var inCurrency = s.Transactions.Where (t => t ["Currency"] == currency && !Reversed (t));
 				var item = Data ("entities/TransactionItem", ("Method", "BALANCE"), ("Currency", currency), ("Card", card), ("Amount", inCurrency.Sum (t => (double) t ["Amount"]!)));
 				return Tell (s, "onFinished.(Libox/pro/sdk/external/PaymentResultContext;)V", Data ("PaymentResultContext", ("TransactionItem", item)));
 			}
@@ -457,13 +465,6 @@ namespace Jars
 		{
 			var block = s.MifareBlock ?? "0";
 			bool ok = s.Connected && !string.IsNullOrEmpty (s.MifareKey);
-			JObject Table (params (string, string?) [] entries)
-			{
-				var table = JavaVM.NewHashtable ();
-				foreach (var (key, value) in entries)
-					((Dictionary<object, (object?, object?)>) table.Value!) [key] = (JavaVM.NewString (key), JavaVM.NewString (value));
-				return table;
-			}
 			s.MifareStatus = ok ? $"command {command} on block {block}: OK" : "No card or no key.";
 			switch (command) {
 			case 50:
