@@ -293,6 +293,7 @@ public partial class PaymentController : Java.Lang.Object
         // listener is passed to Java as null.
         ptr[0] = new JniArgumentValue((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object)(object)p0).Handle);
         _members.InstanceMethods.InvokeVirtualVoidMethod("setPaymentControllerListener.(Libox/pro/sdk/external/PaymentControllerListener;)V", this, ptr);
+        GC.KeepAlive(p0);
     }
 
     static Delegate GetSetReaderType_Landroid_content_Context_Libox_pro_sdk_external_PaymentController_ReaderType_Ljava_lang_String_Handler()

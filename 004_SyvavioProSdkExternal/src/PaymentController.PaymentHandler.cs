@@ -241,6 +241,7 @@ namespace Syvavio.Pro.Sdk.External {
 				// This call uses virtual dispatch, so a Java subclass override of setListener is
 				// honoured as well.
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				global::System.GC.KeepAlive (p0);
 			}
 
 			/// <summary>

@@ -260,7 +260,7 @@ namespace Syvavio.Pro.Sdk.External.Hardware.Reader {
 		IntPtr id_setListener_Libox_pro_sdk_external_hardware_reader_ReaderListener_;
 		static Delegate GetSetListener_Libox_pro_sdk_external_hardware_reader_ReaderListener_Handler () => cb_setListener_Libox_pro_sdk_external_hardware_reader_ReaderListener_ ??= JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetListener_Libox_pro_sdk_external_hardware_reader_ReaderListener_);
 		static void n_SetListener_Libox_pro_sdk_external_hardware_reader_ReaderListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0) => Self (native__this).SetListener (global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Hardware.Reader.IReaderListener> (native_p0, JniHandleOwnership.DoNotTransfer));
-		public void SetListener (global::Syvavio.Pro.Sdk.External.Hardware.Reader.IReaderListener? p0) => JNIEnv.CallVoidMethod (Handle, Id (ref id_setListener_Libox_pro_sdk_external_hardware_reader_ReaderListener_, "setListener", "(Libox/pro/sdk/external/hardware/reader/ReaderListener;)V"), new JValue (p0));
+		public void SetListener (global::Syvavio.Pro.Sdk.External.Hardware.Reader.IReaderListener? p0) { JNIEnv.CallVoidMethod (Handle, Id (ref id_setListener_Libox_pro_sdk_external_hardware_reader_ReaderListener_, "setListener", "(Libox/pro/sdk/external/hardware/reader/ReaderListener;)V"), new JValue (p0)); global::System.GC.KeepAlive (p0); }
 
 		static Delegate cb_setMifareBlockaddr_Ljava_lang_String_;
 		IntPtr id_setMifareBlockaddr_Ljava_lang_String_;

@@ -681,6 +681,7 @@ namespace Syvavio.Pro.Sdk.External.Hardware.Reader.Ttk {
 			// to the Java method.
 			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			global::System.GC.KeepAlive (p0);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external.hardware.reader.ttk']/class[@name='TtkClient']/method[@name='setSettings' and count(parameter)=1 and parameter[1][@type='syvavio.pro.sdk.external.hardware.reader.ISettings']]"

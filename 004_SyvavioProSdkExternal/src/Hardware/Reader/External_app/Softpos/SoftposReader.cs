@@ -272,6 +272,7 @@ namespace Syvavio.Pro.Sdk.External.Hardware.Reader.External_app.Softpos
 			// only as long as Java holds on to it.
 			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("setListener.(Libox/pro/sdk/external/hardware/reader/ReaderListener;)V", this, __args);
+			global::System.GC.KeepAlive (p0);
 		}
 
 		static Delegate GetSetSettings_Libox_pro_sdk_external_hardware_reader_ISettings_Handler ()
