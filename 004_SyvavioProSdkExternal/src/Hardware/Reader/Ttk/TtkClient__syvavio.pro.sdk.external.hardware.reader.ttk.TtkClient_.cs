@@ -770,7 +770,7 @@ namespace Syvavio.Pro.Sdk.External.Hardware.Reader.Ttk {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external.hardware.reader.ttk']/class[@name='TtkClient']/method[@name='void' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external.hardware.reader.ttk']/class[@name='TtkClient']/method[@name='void_' and count(parameter)=0]"
 		[Register ("void_", "()Libox/pro/sdk/external/hardware/reader/ITtkReaderHandler$PaymentOperationResult;", "GetVoid_Handler")]
 		public virtual unsafe global::Syvavio.Pro.Sdk.External.Hardware.Reader.TtkReaderHandlerPaymentOperationResult? Void_ ()
 		{
