@@ -9,139 +9,139 @@ namespace Syvavio.Pro.Sdk.External {
 		public partial class PaymentHandler : global::Android.OS.Handler {
 			// Metadata.xml XPath field reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.PaymentHandler']/field[@name='APDUNFC']"
 			[Register ("APDUNFC")]
-			public const int Apdunfc = (int) 59;
+			public const int Apdunfc = 59;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.PaymentHandler']/field[@name='AUTOCONFIG_FINISHED']"
 			[Register ("AUTOCONFIG_FINISHED")]
-			public const int AutoconfigFinished = (int) 8;
+			public const int AutoconfigFinished = 8;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.PaymentHandler']/field[@name='AUTOCONFIG_PROGRESS']"
 			[Register ("AUTOCONFIG_PROGRESS")]
-			public const int AutoconfigProgress = (int) 7;
+			public const int AutoconfigProgress = 7;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.PaymentHandler']/field[@name='AutoconfigDefault']"
 			[Register ("AutoconfigDefault")]
-			public const string AutoconfigDefault = (string) "autoconfigDefault";
+			public const string AutoconfigDefault = "autoconfigDefault";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.PaymentHandler']/field[@name='AutoconfigString']"
 			[Register ("AutoconfigString")]
-			public const string AutoconfigString = (string) "autoconfigString";
+			public const string AutoconfigString = "autoconfigString";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.PaymentHandler']/field[@name='AutoconfigSuccess']"
 			[Register ("AutoconfigSuccess")]
-			public const string AutoconfigSuccess = (string) "autoconfigSuccess";
+			public const string AutoconfigSuccess = "autoconfigSuccess";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.PaymentHandler']/field[@name='BARCODE_SCANNED']"
 			[Register ("BARCODE_SCANNED")]
-			public const int BarcodeScanned = (int) 14;
+			public const int BarcodeScanned = 14;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.PaymentHandler']/field[@name='CAPK_CONFIG_FINISHED']"
 			[Register ("CAPK_CONFIG_FINISHED")]
-			public const int CapkConfigFinished = (int) 13;
+			public const int CapkConfigFinished = 13;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.PaymentHandler']/field[@name='CHARGE_LEVEL']"
 			[Register ("CHARGE_LEVEL")]
-			public const int ChargeLevel = (int) 9;
+			public const int ChargeLevel = 9;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.PaymentHandler']/field[@name='CONFIG_FINISHED']"
 			[Register ("CONFIG_FINISHED")]
-			public const int ConfigFinished = (int) 15;
+			public const int ConfigFinished = 15;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.PaymentHandler']/field[@name='EMV_CONFIG_FINISHED']"
 			[Register ("EMV_CONFIG_FINISHED")]
-			public const int EmvConfigFinished = (int) 12;
+			public const int EmvConfigFinished = 12;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.PaymentHandler']/field[@name='ERROR']"
 			[Register ("ERROR")]
-			public const int Error = (int) 1;
+			public const int Error = 1;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.PaymentHandler']/field[@name='ErrorMessage']"
 			[Register ("ErrorMessage")]
-			public const string ErrorMessage = (string) "errorMessage";
+			public const string ErrorMessage = "errorMessage";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.PaymentHandler']/field[@name='ErrorOrdinal']"
 			[Register ("ErrorOrdinal")]
-			public const string ErrorOrdinal = (string) "errorOrdinal";
+			public const string ErrorOrdinal = "errorOrdinal";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.PaymentHandler']/field[@name='FINISHED']"
 			[Register ("FINISHED")]
-			public const int Finished = (int) 3;
+			public const int Finished = 3;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.PaymentHandler']/field[@name='FINISHMIFARECARD']"
 			[Register ("FINISHMIFARECARD")]
-			public const int Finishmifarecard = (int) 56;
+			public const int Finishmifarecard = 56;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.PaymentHandler']/field[@name='INJECTION_FINISHED']"
 			[Register ("INJECTION_FINISHED")]
-			public const int InjectionFinished = (int) 11;
+			public const int InjectionFinished = 11;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.PaymentHandler']/field[@name='NFCapdu']"
 			[Register ("NFCapdu")]
-			public const string NFCapdu = (string) "NFCapdu";
+			public const string NFCapdu = "NFCapdu";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.PaymentHandler']/field[@name='NFCapdulen']"
 			[Register ("NFCapdulen")]
-			public const string NFCapdulen = (string) "NFCapdulen";
+			public const string NFCapdulen = "NFCapdulen";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.PaymentHandler']/field[@name='NFCresult']"
 			[Register ("NFCresult")]
-			public const string NFCresult = (string) "NFCresult";
+			public const string NFCresult = "NFCresult";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.PaymentHandler']/field[@name='OPERATEMIFARECARD']"
 			[Register ("OPERATEMIFARECARD")]
-			public const int Operatemifarecard = (int) 54;
+			public const int Operatemifarecard = 54;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.PaymentHandler']/field[@name='PIN_ENTERED']"
 			[Register ("PIN_ENTERED")]
-			public const int PinEntered = (int) 6;
+			public const int PinEntered = 6;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.PaymentHandler']/field[@name='PIN_REQUEST']"
 			[Register ("PIN_REQUEST")]
-			public const int PinRequest = (int) 5;
+			public const int PinRequest = 5;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.PaymentHandler']/field[@name='POWEROFFNFC']"
 			[Register ("POWEROFFNFC")]
-			public const int Poweroffnfc = (int) 58;
+			public const int Poweroffnfc = 58;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.PaymentHandler']/field[@name='POWERONNFC']"
 			[Register ("POWERONNFC")]
-			public const int Poweronnfc = (int) 57;
+			public const int Poweronnfc = 57;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.PaymentHandler']/field[@name='PaymentResult']"
 			[Register ("PaymentResult")]
-			public const string PaymentResult = (string) "paymentResult";
+			public const string PaymentResult = "paymentResult";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.PaymentHandler']/field[@name='READER_EVENT']"
 			[Register ("READER_EVENT")]
-			public const int ReaderEvent = (int) 2;
+			public const int ReaderEvent = 2;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.PaymentHandler']/field[@name='READMIFARECARD']"
 			[Register ("READMIFARECARD")]
-			public const int Readmifarecard = (int) 53;
+			public const int Readmifarecard = 53;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.PaymentHandler']/field[@name='SEARCHMIFARECARD']"
 			[Register ("SEARCHMIFARECARD")]
-			public const int Searchmifarecard = (int) 50;
+			public const int Searchmifarecard = 50;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.PaymentHandler']/field[@name='STARTED']"
 			[Register ("STARTED")]
-			public const int Started = (int) 4;
+			public const int Started = 4;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.PaymentHandler']/field[@name='SWITCH_TO_CNP']"
 			[Register ("SWITCH_TO_CNP")]
-			public const int SwitchToCnp = (int) 10;
+			public const int SwitchToCnp = 10;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.PaymentHandler']/field[@name='TRANSFERMIFAREDATA']"
 			[Register ("TRANSFERMIFAREDATA")]
-			public const int Transfermifaredata = (int) 55;
+			public const int Transfermifaredata = 55;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.PaymentHandler']/field[@name='VERIFYMIFARECARD']"
 			[Register ("VERIFYMIFARECARD")]
-			public const int Verifymifarecard = (int) 51;
+			public const int Verifymifarecard = 51;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.PaymentHandler']/field[@name='WRITEMIFARECARD']"
 			[Register ("WRITEMIFARECARD")]
-			public const int Writemifarecard = (int) 52;
+			public const int Writemifarecard = 52;
 			/// <summary>
 			/// The JNI callback delegate is cached here. It is built once on first use and then
 			/// reused, which also keeps it from being collected while Java holds the native

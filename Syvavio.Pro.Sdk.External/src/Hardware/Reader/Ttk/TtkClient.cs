@@ -45,7 +45,7 @@ namespace Syvavio.Pro.Sdk.External.Hardware.Reader.Ttk {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='syvavio.pro.sdk.external.hardware.reader.ttk']/class[@name='TtkClient']/field[@name='LogTag']"
 		[Register ("LogTag")]
-		public const string LogTag = (string) "Ttk.Client";
+		public const string LogTag = "Ttk.Client";
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='syvavio.pro.sdk.external.hardware.reader.ttk']/class[@name='TtkClient.Message']"
 		[Register ("syvavio/pro/sdk/external/hardware/reader/ttk/TtkClient$Message", DoNotGenerateAcw=true)]
