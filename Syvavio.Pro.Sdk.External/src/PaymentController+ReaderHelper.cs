@@ -25,63 +25,63 @@ namespace Syvavio.Pro.Sdk.External
                 // that a Java exception thrown from the call does not leak it. Local reference
                 // tables are small, and callbacks that fire repeatedly would otherwise exhaust
                 // them.
-                IntPtr intPtr = JNIEnv.NewString(p0);
+                IntPtr native_p0 = JNIEnv.NewString(p0);
                 try
                 {
                     // stackalloc keeps the argument block off the managed heap; the order of
                     // entries must match the JNI signature (String, then boolean), or Java
                     // receives mismatched argument types.
-                    JniArgumentValue* ptr = stackalloc JniArgumentValue[2];
-                    ptr[0] = new JniArgumentValue(intPtr);
-                    ptr[1] = new JniArgumentValue(p1);
+                    JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+                    __args[0] = new JniArgumentValue(native_p0);
+                    __args[1] = new JniArgumentValue(p1);
                     // The string key "name.signature" must match the Register attribute exactly,
                     // otherwise the method lookup fails at run time.
-                    _members.InstanceMethods.InvokeVirtualVoidMethod("onAutoConfigFinished.(Ljava/lang/String;Z)V", this, ptr);
+                    _members.InstanceMethods.InvokeVirtualVoidMethod("onAutoConfigFinished.(Ljava/lang/String;Z)V", this, __args);
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
             }
 
             [Register("onAutoConfigProgress", "(D)V", "GetOnAutoConfigProgress_DHandler")]
             public virtual unsafe void OnAutoConfigProgress(double p0)
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-                ptr[0] = new JniArgumentValue(p0);
-                _members.InstanceMethods.InvokeVirtualVoidMethod("onAutoConfigProgress.(D)V", this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                __args[0] = new JniArgumentValue(p0);
+                _members.InstanceMethods.InvokeVirtualVoidMethod("onAutoConfigProgress.(D)V", this, __args);
             }
 
             [Register("onBatteryStatus", "(I)V", "GetOnBatteryStatus_IHandler")]
             public virtual unsafe void OnBatteryStatus(int p0)
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-                ptr[0] = new JniArgumentValue(p0);
-                _members.InstanceMethods.InvokeVirtualVoidMethod("onBatteryStatus.(I)V", this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                __args[0] = new JniArgumentValue(p0);
+                _members.InstanceMethods.InvokeVirtualVoidMethod("onBatteryStatus.(I)V", this, __args);
             }
 
             [Register("onCardSwiped", "(Ljava/lang/String;)V", "GetOnCardSwiped_Ljava_lang_String_Handler")]
             public virtual unsafe void OnCardSwiped(string p0)
             {
-                IntPtr intPtr = JNIEnv.NewString(p0);
+                IntPtr native_p0 = JNIEnv.NewString(p0);
                 try
                 {
-                    JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-                    ptr[0] = new JniArgumentValue(intPtr);
-                    _members.InstanceMethods.InvokeVirtualVoidMethod("onCardSwiped.(Ljava/lang/String;)V", this, ptr);
+                    JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                    __args[0] = new JniArgumentValue(native_p0);
+                    _members.InstanceMethods.InvokeVirtualVoidMethod("onCardSwiped.(Ljava/lang/String;)V", this, __args);
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
             }
 
             [Register("onConnectionChanged", "(Z)V", "GetOnConnectionChanged_ZHandler")]
             public virtual unsafe void OnConnectionChanged(bool p0)
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-                ptr[0] = new JniArgumentValue(p0);
-                _members.InstanceMethods.InvokeVirtualVoidMethod("onConnectionChanged.(Z)V", this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                __args[0] = new JniArgumentValue(p0);
+                _members.InstanceMethods.InvokeVirtualVoidMethod("onConnectionChanged.(Z)V", this, __args);
             }
 
             [Register("onEMVFinished", "(Libox/pro/sdk/external/hardware/reader/ReaderListener$TransactionResult;Ljava/lang/String;)V", "GetOnEMVFinished_Libox_pro_sdk_external_hardware_reader_ReaderListener_TransactionResult_Ljava_lang_String_Handler")]
@@ -89,21 +89,21 @@ namespace Syvavio.Pro.Sdk.External
             {
                 // Only the string parameter gets a fresh local reference; the enum-like object
                 // already owns a handle and is passed as is.
-                IntPtr intPtr = JNIEnv.NewString(p1);
+                IntPtr native_p1 = JNIEnv.NewString(p1);
                 try
                 {
-                    JniArgumentValue* ptr = stackalloc JniArgumentValue[2];
+                    JniArgumentValue* __args = stackalloc JniArgumentValue[2];
                     // A null managed object is sent as a null JNI reference rather than
                     // dereferencing its Handle.
-                    ptr[0] = new JniArgumentValue((object)p0 == null ? IntPtr.Zero : ((Java.Lang.Object)p0).Handle);
-                    ptr[1] = new JniArgumentValue(intPtr);
+                    __args[0] = new JniArgumentValue(p0 == null ? IntPtr.Zero : ((Java.Lang.Object)p0).Handle);
+                    __args[1] = new JniArgumentValue(native_p1);
                     // The signature uses the nested Java class name with '$'; changing it breaks
                     // the lookup against the Java listener.
-                    _members.InstanceMethods.InvokeVirtualVoidMethod("onEMVFinished.(Libox/pro/sdk/external/hardware/reader/ReaderListener$TransactionResult;Ljava/lang/String;)V", this, ptr);
+                    _members.InstanceMethods.InvokeVirtualVoidMethod("onEMVFinished.(Libox/pro/sdk/external/hardware/reader/ReaderListener$TransactionResult;Ljava/lang/String;)V", this, __args);
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_p1);
                 }
             }
 
@@ -122,32 +122,32 @@ namespace Syvavio.Pro.Sdk.External
             [Register("onEvent", "(Libox/pro/sdk/external/hardware/reader/ReaderListener$ReaderEvent;)V", "GetOnEvent_Libox_pro_sdk_external_hardware_reader_ReaderListener_ReaderEvent_Handler")]
             public virtual unsafe void OnEvent(ReaderListenerReaderEvent p0)
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-                ptr[0] = new JniArgumentValue((object)p0 == null ? IntPtr.Zero : ((Java.Lang.Object)p0).Handle);
-                _members.InstanceMethods.InvokeVirtualVoidMethod("onEvent.(Libox/pro/sdk/external/hardware/reader/ReaderListener$ReaderEvent;)V", this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                __args[0] = new JniArgumentValue(p0 == null ? IntPtr.Zero : ((Java.Lang.Object)p0).Handle);
+                _members.InstanceMethods.InvokeVirtualVoidMethod("onEvent.(Libox/pro/sdk/external/hardware/reader/ReaderListener$ReaderEvent;)V", this, __args);
             }
 
             [Register("onFinishMifareCardResult", "(Z)V", "GetOnFinishMifareCardResult_ZHandler")]
             public virtual unsafe void OnFinishMifareCardResult(bool p0)
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-                ptr[0] = new JniArgumentValue(p0);
-                _members.InstanceMethods.InvokeVirtualVoidMethod("onFinishMifareCardResult.(Z)V", this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                __args[0] = new JniArgumentValue(p0);
+                _members.InstanceMethods.InvokeVirtualVoidMethod("onFinishMifareCardResult.(Z)V", this, __args);
             }
 
             [Register("onHashPanReceived", "(Ljava/lang/String;)V", "GetOnHashPanReceived_Ljava_lang_String_Handler")]
             public virtual unsafe void OnHashPanReceived(string p0)
             {
-                IntPtr intPtr = JNIEnv.NewString(p0);
+                IntPtr native_p0 = JNIEnv.NewString(p0);
                 try
                 {
-                    JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-                    ptr[0] = new JniArgumentValue(intPtr);
-                    _members.InstanceMethods.InvokeVirtualVoidMethod("onHashPanReceived.(Ljava/lang/String;)V", this, ptr);
+                    JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                    __args[0] = new JniArgumentValue(native_p0);
+                    _members.InstanceMethods.InvokeVirtualVoidMethod("onHashPanReceived.(Ljava/lang/String;)V", this, __args);
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
             }
 
@@ -164,35 +164,35 @@ namespace Syvavio.Pro.Sdk.External
             [Register("onOperateMifareCardResult", "(Ljava/util/Hashtable;)V", "GetOnOperateMifareCardResult_Ljava_util_Hashtable_Handler")]
             public virtual unsafe void OnOperateMifareCardResult(Hashtable p0)
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 // Null is forwarded as a zero handle, so a Java implementation may see a null
                 // table.
-                ptr[0] = new JniArgumentValue((object)p0 == null ? IntPtr.Zero : ((Java.Lang.Object)p0).Handle);
-                _members.InstanceMethods.InvokeVirtualVoidMethod("onOperateMifareCardResult.(Ljava/util/Hashtable;)V", this, ptr);
+                __args[0] = new JniArgumentValue(p0 == null ? IntPtr.Zero : ((Java.Lang.Object)p0).Handle);
+                _members.InstanceMethods.InvokeVirtualVoidMethod("onOperateMifareCardResult.(Ljava/util/Hashtable;)V", this, __args);
             }
 
             [Register("onPinEntered", "(Ljava/lang/String;)V", "GetOnPinEntered_Ljava_lang_String_Handler")]
             public virtual unsafe void OnPinEntered(string p0)
             {
-                IntPtr intPtr = JNIEnv.NewString(p0);
+                IntPtr native_p0 = JNIEnv.NewString(p0);
                 try
                 {
-                    JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-                    ptr[0] = new JniArgumentValue(intPtr);
-                    _members.InstanceMethods.InvokeVirtualVoidMethod("onPinEntered.(Ljava/lang/String;)V", this, ptr);
+                    JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                    __args[0] = new JniArgumentValue(native_p0);
+                    _members.InstanceMethods.InvokeVirtualVoidMethod("onPinEntered.(Ljava/lang/String;)V", this, __args);
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
             }
 
             [Register("onPinPadPressed", "(Libox/pro/sdk/external/hardware/reader/ReaderListener$PinPadKeyCode;)V", "GetOnPinPadPressed_Libox_pro_sdk_external_hardware_reader_ReaderListener_PinPadKeyCode_Handler")]
             public virtual unsafe void OnPinPadPressed(ReaderListenerPinPadKeyCode p0)
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-                ptr[0] = new JniArgumentValue((object)p0 == null ? IntPtr.Zero : ((Java.Lang.Object)p0).Handle);
-                _members.InstanceMethods.InvokeVirtualVoidMethod("onPinPadPressed.(Libox/pro/sdk/external/hardware/reader/ReaderListener$PinPadKeyCode;)V", this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                __args[0] = new JniArgumentValue(p0 == null ? IntPtr.Zero : ((Java.Lang.Object)p0).Handle);
+                _members.InstanceMethods.InvokeVirtualVoidMethod("onPinPadPressed.(Libox/pro/sdk/external/hardware/reader/ReaderListener$PinPadKeyCode;)V", this, __args);
             }
 
             [Register("onPinRequest", "()V", "GetOnPinRequestHandler")]
@@ -215,31 +215,31 @@ namespace Syvavio.Pro.Sdk.External
             [Register("onProcessOnline", "(Ljava/lang/String;)Ljava/lang/String;", "GetOnProcessOnline_Ljava_lang_String_Handler")]
             public virtual unsafe string OnProcessOnline(string p0)
             {
-                IntPtr intPtr = JNIEnv.NewString(p0);
+                IntPtr native_p0 = JNIEnv.NewString(p0);
                 try
                 {
-                    JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-                    ptr[0] = new JniArgumentValue(intPtr);
+                    JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                    __args[0] = new JniArgumentValue(native_p0);
                     // The returned reference is read through its Handle; a null Java result yields
                     // a null managed string.
-                    JniObjectReference jniObjectReference = _members.InstanceMethods.InvokeVirtualObjectMethod("onProcessOnline.(Ljava/lang/String;)Ljava/lang/String;", this, ptr);
+                    JniObjectReference __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("onProcessOnline.(Ljava/lang/String;)Ljava/lang/String;", this, __args);
                     // TransferLocalRef hands the returned local reference to GetString, which
                     // frees it after copying the text, so the finally block only has to release
                     // the argument string.
-                    return JNIEnv.GetString(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef);
+                    return JNIEnv.GetString(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
             }
 
             [Register("onReadMifareCardResult", "(Ljava/util/Hashtable;)V", "GetOnReadMifareCardResult_Ljava_util_Hashtable_Handler")]
             public virtual unsafe void OnReadMifareCardResult(Hashtable p0)
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-                ptr[0] = new JniArgumentValue((object)p0 == null ? IntPtr.Zero : ((Java.Lang.Object)p0).Handle);
-                _members.InstanceMethods.InvokeVirtualVoidMethod("onReadMifareCardResult.(Ljava/util/Hashtable;)V", this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                __args[0] = new JniArgumentValue(p0 == null ? IntPtr.Zero : ((Java.Lang.Object)p0).Handle);
+                _members.InstanceMethods.InvokeVirtualVoidMethod("onReadMifareCardResult.(Ljava/util/Hashtable;)V", this, __args);
             }
 
             /// <summary>
@@ -278,11 +278,11 @@ namespace Syvavio.Pro.Sdk.External
             /// </summary>
             private static void n_OnAutoConfigFinished_Ljava_lang_String_Z(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, bool p1)
             {
-                ReaderHelper @object = GetObject<ReaderHelper>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+                ReaderHelper __this = GetObject<ReaderHelper>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
                 // The string is copied into a managed string before the call, so the managed
                 // override never holds the JNI reference.
-                string p2 = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
-                @object.OnAutoConfigFinished(p2, p1);
+                string p0 = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
+                __this.OnAutoConfigFinished(p0, p1);
             }
 
             private static Delegate GetOnAutoConfigProgress_DHandler()
@@ -327,9 +327,9 @@ namespace Syvavio.Pro.Sdk.External
 
             private static void n_OnCardSwiped_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
             {
-                ReaderHelper @object = GetObject<ReaderHelper>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-                string p = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
-                @object.OnCardSwiped(p);
+                ReaderHelper __this = GetObject<ReaderHelper>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+                string p0 = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
+                __this.OnCardSwiped(p0);
             }
 
             private static Delegate GetOnConnectionChanged_ZHandler()
@@ -359,12 +359,12 @@ namespace Syvavio.Pro.Sdk.External
 
             private static void n_OnEMVFinished_Libox_pro_sdk_external_hardware_reader_ReaderListener_TransactionResult_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
             {
-                ReaderHelper @object = GetObject<ReaderHelper>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+                ReaderHelper __this = GetObject<ReaderHelper>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
                 // The Java result object is wrapped in its managed peer without taking ownership;
                 // a zero pointer yields null.
-                ReaderListenerTransactionResult p = GetObject<ReaderListenerTransactionResult>(native_p0, JniHandleOwnership.DoNotTransfer);
-                string p2 = JNIEnv.GetString(native_p1, JniHandleOwnership.DoNotTransfer);
-                @object.OnEMVFinished(p, p2);
+                ReaderListenerTransactionResult p0 = GetObject<ReaderListenerTransactionResult>(native_p0, JniHandleOwnership.DoNotTransfer);
+                string p1 = JNIEnv.GetString(native_p1, JniHandleOwnership.DoNotTransfer);
+                __this.OnEMVFinished(p0, p1);
             }
 
             private static Delegate GetOnEMVInsertedHandler()
@@ -441,9 +441,9 @@ namespace Syvavio.Pro.Sdk.External
 
             private static void n_OnHashPanReceived_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
             {
-                ReaderHelper @object = GetObject<ReaderHelper>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-                string p = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
-                @object.OnHashPanReceived(p);
+                ReaderHelper __this = GetObject<ReaderHelper>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+                string p0 = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
+                __this.OnHashPanReceived(p0);
             }
 
             private static Delegate GetOnNFCDetectedHandler()
@@ -490,9 +490,9 @@ namespace Syvavio.Pro.Sdk.External
 
             private static void n_OnPinEntered_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
             {
-                ReaderHelper @object = GetObject<ReaderHelper>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-                string p = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
-                @object.OnPinEntered(p);
+                ReaderHelper __this = GetObject<ReaderHelper>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+                string p0 = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
+                __this.OnPinEntered(p0);
             }
 
             private static Delegate GetOnPinPadPressed_Libox_pro_sdk_external_hardware_reader_ReaderListener_PinPadKeyCode_Handler()
@@ -561,11 +561,11 @@ namespace Syvavio.Pro.Sdk.External
             /// </summary>
             private static IntPtr n_OnProcessOnline_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
             {
-                ReaderHelper @object = GetObject<ReaderHelper>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-                string p = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
+                ReaderHelper __this = GetObject<ReaderHelper>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+                string p0 = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
                 // A null result from the managed override becomes a null Java string reference
                 // rather than an exception.
-                return JNIEnv.NewString(@object.OnProcessOnline(p));
+                return JNIEnv.NewString(__this.OnProcessOnline(p0));
             }
 
             private static Delegate GetOnReadMifareCardResult_Ljava_util_Hashtable_Handler()
@@ -599,11 +599,11 @@ namespace Syvavio.Pro.Sdk.External
             /// </summary>
             private static void n_OnReturnNFCApduResult_ZLjava_lang_String_I(IntPtr jnienv, IntPtr native__this, bool p0, IntPtr native_p1, int p2)
             {
-                ReaderHelper @object = GetObject<ReaderHelper>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+                ReaderHelper __this = GetObject<ReaderHelper>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
                 // Only the middle argument is a reference and needs converting; the boolean and
                 // int arrive as raw values.
-                string p3 = JNIEnv.GetString(native_p1, JniHandleOwnership.DoNotTransfer);
-                @object.OnReturnNFCApduResult(p0, p3, p2);
+                string p1 = JNIEnv.GetString(native_p1, JniHandleOwnership.DoNotTransfer);
+                __this.OnReturnNFCApduResult(p0, p1, p2);
             }
         }
     }

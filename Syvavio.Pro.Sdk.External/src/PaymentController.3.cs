@@ -62,32 +62,32 @@ public partial class PaymentController : Java.Lang.Object
     {
         // Each NewString creates a JNI local reference. All three are deleted in the finally so
         // repeated calls do not fill the local reference table, even when the Java call throws.
-        IntPtr intPtr = JNIEnv.NewString(p1);
-        IntPtr intPtr2 = JNIEnv.NewString(p6);
-        IntPtr intPtr3 = JNIEnv.NewString(p7);
+        IntPtr native_p1 = JNIEnv.NewString(p1);
+        IntPtr native_p6 = JNIEnv.NewString(p6);
+        IntPtr native_p7 = JNIEnv.NewString(p7);
         try
         {
             // Slots must follow the Java parameter order: Context, String, ReverseAction, Double,
             // Currency, JSONObject, String, String. Null managed objects go across as IntPtr.Zero,
             // a Java null. The stack buffer only has to outlive the invoke.
-            JniArgumentValue* ptr = stackalloc JniArgumentValue[8];
-            ptr[0] = new JniArgumentValue((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object)p0).Handle);
-            ptr[1] = new JniArgumentValue(intPtr);
-            ptr[2] = new JniArgumentValue((p2 == null) ? IntPtr.Zero : ((Java.Lang.Object)p2).Handle);
-            ptr[3] = new JniArgumentValue((p3 == null) ? IntPtr.Zero : ((Java.Lang.Object)p3).Handle);
-            ptr[4] = new JniArgumentValue((p4 == null) ? IntPtr.Zero : ((Java.Lang.Object)p4).Handle);
-            ptr[5] = new JniArgumentValue((p5 == null) ? IntPtr.Zero : ((Java.Lang.Object)p5).Handle);
-            ptr[6] = new JniArgumentValue(intPtr2);
-            ptr[7] = new JniArgumentValue(intPtr3);
+            JniArgumentValue* __args = stackalloc JniArgumentValue[8];
+            __args[0] = new JniArgumentValue((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object)p0).Handle);
+            __args[1] = new JniArgumentValue(native_p1);
+            __args[2] = new JniArgumentValue((p2 == null) ? IntPtr.Zero : ((Java.Lang.Object)p2).Handle);
+            __args[3] = new JniArgumentValue((p3 == null) ? IntPtr.Zero : ((Java.Lang.Object)p3).Handle);
+            __args[4] = new JniArgumentValue((p4 == null) ? IntPtr.Zero : ((Java.Lang.Object)p4).Handle);
+            __args[5] = new JniArgumentValue((p5 == null) ? IntPtr.Zero : ((Java.Lang.Object)p5).Handle);
+            __args[6] = new JniArgumentValue(native_p6);
+            __args[7] = new JniArgumentValue(native_p7);
             // The key is the Java name, a dot and the JNI signature. It selects this exact
             // overload.
-            _members.InstanceMethods.InvokeVirtualVoidMethod("reversePayment.(Landroid/content/Context;Ljava/lang/String;Libox/pro/sdk/external/PaymentController$ReverseAction;Ljava/lang/Double;Libox/pro/sdk/external/PaymentController$Currency;Lorg/json/JSONObject;Ljava/lang/String;Ljava/lang/String;)V", this, ptr);
+            _members.InstanceMethods.InvokeVirtualVoidMethod("reversePayment.(Landroid/content/Context;Ljava/lang/String;Libox/pro/sdk/external/PaymentController$ReverseAction;Ljava/lang/Double;Libox/pro/sdk/external/PaymentController$Currency;Lorg/json/JSONObject;Ljava/lang/String;Ljava/lang/String;)V", this, __args);
         }
         finally
         {
-            JNIEnv.DeleteLocalRef(intPtr);
-            JNIEnv.DeleteLocalRef(intPtr2);
-            JNIEnv.DeleteLocalRef(intPtr3);
+            JNIEnv.DeleteLocalRef(native_p1);
+            JNIEnv.DeleteLocalRef(native_p6);
+            JNIEnv.DeleteLocalRef(native_p7);
         }
     }
 
@@ -111,19 +111,19 @@ public partial class PaymentController : Java.Lang.Object
     [Register("sendApduByNFC", "(Ljava/lang/String;I)V", "GetSendApduByNFC_Ljava_lang_String_IHandler")]
     public virtual unsafe void SendApduByNFC(string? p0, int p1)
     {
-        IntPtr intPtr = JNIEnv.NewString(p0);
+        IntPtr native_p0 = JNIEnv.NewString(p0);
         try
         {
-            JniArgumentValue* ptr = stackalloc JniArgumentValue[2];
-            ptr[0] = new JniArgumentValue(intPtr);
+            JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+            __args[0] = new JniArgumentValue(native_p0);
             // Passed by value as a jint. Only the string slot holds a reference that must be
             // released.
-            ptr[1] = new JniArgumentValue(p1);
-            _members.InstanceMethods.InvokeVirtualVoidMethod("sendApduByNFC.(Ljava/lang/String;I)V", this, ptr);
+            __args[1] = new JniArgumentValue(p1);
+            _members.InstanceMethods.InvokeVirtualVoidMethod("sendApduByNFC.(Ljava/lang/String;I)V", this, __args);
         }
         finally
         {
-            JNIEnv.DeleteLocalRef(intPtr);
+            JNIEnv.DeleteLocalRef(native_p0);
         }
     }
 
@@ -145,19 +145,19 @@ public partial class PaymentController : Java.Lang.Object
     [Register("setCredentials", "(Ljava/lang/String;Ljava/lang/String;)V", "GetSetCredentials_Ljava_lang_String_Ljava_lang_String_Handler")]
     public virtual unsafe void SetCredentials(string? p0, string? p1)
     {
-        IntPtr intPtr = JNIEnv.NewString(p0);
-        IntPtr intPtr2 = JNIEnv.NewString(p1);
+        IntPtr native_p0 = JNIEnv.NewString(p0);
+        IntPtr native_p1 = JNIEnv.NewString(p1);
         try
         {
-            JniArgumentValue* ptr = stackalloc JniArgumentValue[2];
-            ptr[0] = new JniArgumentValue(intPtr);
-            ptr[1] = new JniArgumentValue(intPtr2);
-            _members.InstanceMethods.InvokeVirtualVoidMethod("setCredentials.(Ljava/lang/String;Ljava/lang/String;)V", this, ptr);
+            JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+            __args[0] = new JniArgumentValue(native_p0);
+            __args[1] = new JniArgumentValue(native_p1);
+            _members.InstanceMethods.InvokeVirtualVoidMethod("setCredentials.(Ljava/lang/String;Ljava/lang/String;)V", this, __args);
         }
         finally
         {
-            JNIEnv.DeleteLocalRef(intPtr);
-            JNIEnv.DeleteLocalRef(intPtr2);
+            JNIEnv.DeleteLocalRef(native_p0);
+            JNIEnv.DeleteLocalRef(native_p1);
         }
     }
 
@@ -181,9 +181,9 @@ public partial class PaymentController : Java.Lang.Object
     {
         // No strings are created here, so there is no try/finally. The Hashtable handle belongs to
         // the caller's wrapper and is not released here.
-        JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-        ptr[0] = new JniArgumentValue((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object)p0).Handle);
-        _members.InstanceMethods.InvokeVirtualVoidMethod("setCustomReaderParams.(Ljava/util/Hashtable;)V", this, ptr);
+        JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+        __args[0] = new JniArgumentValue((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object)p0).Handle);
+        _members.InstanceMethods.InvokeVirtualVoidMethod("setCustomReaderParams.(Ljava/util/Hashtable;)V", this, __args);
     }
 
     static Delegate GetSetMifareBlockaddr_Ljava_lang_String_Handler()
@@ -203,16 +203,16 @@ public partial class PaymentController : Java.Lang.Object
     [Register("setMifareBlockaddr", "(Ljava/lang/String;)V", "GetSetMifareBlockaddr_Ljava_lang_String_Handler")]
     public virtual unsafe void SetMifareBlockaddr(string? p0)
     {
-        IntPtr intPtr = JNIEnv.NewString(p0);
+        IntPtr native_p0 = JNIEnv.NewString(p0);
         try
         {
-            JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-            ptr[0] = new JniArgumentValue(intPtr);
-            _members.InstanceMethods.InvokeVirtualVoidMethod("setMifareBlockaddr.(Ljava/lang/String;)V", this, ptr);
+            JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+            __args[0] = new JniArgumentValue(native_p0);
+            _members.InstanceMethods.InvokeVirtualVoidMethod("setMifareBlockaddr.(Ljava/lang/String;)V", this, __args);
         }
         finally
         {
-            JNIEnv.DeleteLocalRef(intPtr);
+            JNIEnv.DeleteLocalRef(native_p0);
         }
     }
 
@@ -233,16 +233,16 @@ public partial class PaymentController : Java.Lang.Object
     [Register("setMifareKeyValue", "(Ljava/lang/String;)V", "GetSetMifareKeyValue_Ljava_lang_String_Handler")]
     public virtual unsafe void SetMifareKeyValue(string? p0)
     {
-        IntPtr intPtr = JNIEnv.NewString(p0);
+        IntPtr native_p0 = JNIEnv.NewString(p0);
         try
         {
-            JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-            ptr[0] = new JniArgumentValue(intPtr);
-            _members.InstanceMethods.InvokeVirtualVoidMethod("setMifareKeyValue.(Ljava/lang/String;)V", this, ptr);
+            JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+            __args[0] = new JniArgumentValue(native_p0);
+            _members.InstanceMethods.InvokeVirtualVoidMethod("setMifareKeyValue.(Ljava/lang/String;)V", this, __args);
         }
         finally
         {
-            JNIEnv.DeleteLocalRef(intPtr);
+            JNIEnv.DeleteLocalRef(native_p0);
         }
     }
 
@@ -263,9 +263,9 @@ public partial class PaymentController : Java.Lang.Object
     public unsafe virtual void SetMifareLen(int p0)
     {
         // Primitive argument only. No references are created, so there is nothing to release.
-        JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-        ptr[0] = new JniArgumentValue(p0);
-        _members.InstanceMethods.InvokeVirtualVoidMethod("setMifareLen.(I)V", this, ptr);
+        JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+        __args[0] = new JniArgumentValue(p0);
+        _members.InstanceMethods.InvokeVirtualVoidMethod("setMifareLen.(I)V", this, __args);
     }
 
     static Delegate GetSetPaymentControllerListener_Libox_pro_sdk_external_PaymentControllerListener_Handler()
@@ -287,12 +287,12 @@ public partial class PaymentController : Java.Lang.Object
     [Register("setPaymentControllerListener", "(Libox/pro/sdk/external/PaymentControllerListener;)V", "GetSetPaymentControllerListener_Libox_pro_sdk_external_PaymentControllerListener_Handler")]
     public virtual unsafe void SetPaymentControllerListener(IPaymentControllerListener? p0)
     {
-        JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-        // The cast through object requires the listener implementation to derive from
+        JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+        // The cast requires the listener implementation to derive from
         // Java.Lang.Object. Any other implementation throws InvalidCastException here. A null
         // listener is passed to Java as null.
-        ptr[0] = new JniArgumentValue((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object)(object)p0).Handle);
-        _members.InstanceMethods.InvokeVirtualVoidMethod("setPaymentControllerListener.(Libox/pro/sdk/external/PaymentControllerListener;)V", this, ptr);
+        __args[0] = new JniArgumentValue((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object)p0).Handle);
+        _members.InstanceMethods.InvokeVirtualVoidMethod("setPaymentControllerListener.(Libox/pro/sdk/external/PaymentControllerListener;)V", this, __args);
         GC.KeepAlive(p0);
     }
 
@@ -315,18 +315,18 @@ public partial class PaymentController : Java.Lang.Object
     [Register("setReaderType", "(Landroid/content/Context;Libox/pro/sdk/external/PaymentController$ReaderType;Ljava/lang/String;)V", "GetSetReaderType_Landroid_content_Context_Libox_pro_sdk_external_PaymentController_ReaderType_Ljava_lang_String_Handler")]
     public virtual unsafe void SetReaderType(Context? p0, ReaderType? p1, string? p2)
     {
-        IntPtr intPtr = JNIEnv.NewString(p2);
+        IntPtr native_p2 = JNIEnv.NewString(p2);
         try
         {
-            JniArgumentValue* ptr = stackalloc JniArgumentValue[3];
-            ptr[0] = new JniArgumentValue((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object)p0).Handle);
-            ptr[1] = new JniArgumentValue((p1 == null) ? IntPtr.Zero : ((Java.Lang.Object)p1).Handle);
-            ptr[2] = new JniArgumentValue(intPtr);
-            _members.InstanceMethods.InvokeVirtualVoidMethod("setReaderType.(Landroid/content/Context;Libox/pro/sdk/external/PaymentController$ReaderType;Ljava/lang/String;)V", this, ptr);
+            JniArgumentValue* __args = stackalloc JniArgumentValue[3];
+            __args[0] = new JniArgumentValue((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object)p0).Handle);
+            __args[1] = new JniArgumentValue((p1 == null) ? IntPtr.Zero : ((Java.Lang.Object)p1).Handle);
+            __args[2] = new JniArgumentValue(native_p2);
+            _members.InstanceMethods.InvokeVirtualVoidMethod("setReaderType.(Landroid/content/Context;Libox/pro/sdk/external/PaymentController$ReaderType;Ljava/lang/String;)V", this, __args);
         }
         finally
         {
-            JNIEnv.DeleteLocalRef(intPtr);
+            JNIEnv.DeleteLocalRef(native_p2);
         }
     }
 
@@ -357,21 +357,21 @@ public partial class PaymentController : Java.Lang.Object
     {
         // Both strings are created before the try. Either one may be IntPtr.Zero for a null
         // string, and both are deleted in the finally.
-        IntPtr intPtr = JNIEnv.NewString(p2);
-        IntPtr intPtr2 = JNIEnv.NewString(p3);
+        IntPtr native_p2 = JNIEnv.NewString(p2);
+        IntPtr native_p3 = JNIEnv.NewString(p3);
         try
         {
-            JniArgumentValue* ptr = stackalloc JniArgumentValue[4];
-            ptr[0] = new JniArgumentValue((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object)p0).Handle);
-            ptr[1] = new JniArgumentValue((p1 == null) ? IntPtr.Zero : ((Java.Lang.Object)p1).Handle);
-            ptr[2] = new JniArgumentValue(intPtr);
-            ptr[3] = new JniArgumentValue(intPtr2);
-            _members.InstanceMethods.InvokeVirtualVoidMethod("setReaderType.(Landroid/content/Context;Libox/pro/sdk/external/PaymentController$ReaderType;Ljava/lang/String;Ljava/lang/String;)V", this, ptr);
+            JniArgumentValue* __args = stackalloc JniArgumentValue[4];
+            __args[0] = new JniArgumentValue((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object)p0).Handle);
+            __args[1] = new JniArgumentValue((p1 == null) ? IntPtr.Zero : ((Java.Lang.Object)p1).Handle);
+            __args[2] = new JniArgumentValue(native_p2);
+            __args[3] = new JniArgumentValue(native_p3);
+            _members.InstanceMethods.InvokeVirtualVoidMethod("setReaderType.(Landroid/content/Context;Libox/pro/sdk/external/PaymentController$ReaderType;Ljava/lang/String;Ljava/lang/String;)V", this, __args);
         }
         finally
         {
-            JNIEnv.DeleteLocalRef(intPtr);
-            JNIEnv.DeleteLocalRef(intPtr2);
+            JNIEnv.DeleteLocalRef(native_p2);
+            JNIEnv.DeleteLocalRef(native_p3);
         }
     }
 
@@ -382,11 +382,11 @@ public partial class PaymentController : Java.Lang.Object
     [Register("setRequestType", "(Libox/pro/sdk/external/PaymentController$RequestType;)V", "")]
     public unsafe static void SetRequestType(RequestType? p0)
     {
-        JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-        ptr[0] = new JniArgumentValue((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object)p0).Handle);
+        JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+        __args[0] = new JniArgumentValue((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object)p0).Handle);
         // Static invoke with no receiver. The request type is set on the Java class, not on this
         // instance, and so affects every controller.
-        _members.StaticMethods.InvokeVoidMethod("setRequestType.(Libox/pro/sdk/external/PaymentController$RequestType;)V", ptr);
+        _members.StaticMethods.InvokeVoidMethod("setRequestType.(Libox/pro/sdk/external/PaymentController$RequestType;)V", __args);
     }
 
     static Delegate GetSettlementHandler()
@@ -455,10 +455,10 @@ public partial class PaymentController : Java.Lang.Object
     {
         // Both arguments are Java objects, so nothing here allocates a local reference and no
         // finally is needed.
-        JniArgumentValue* ptr = stackalloc JniArgumentValue[2];
-        ptr[0] = new JniArgumentValue((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object)p0).Handle);
-        ptr[1] = new JniArgumentValue((p1 == null) ? IntPtr.Zero : p1.Handle);
-        _members.InstanceMethods.InvokeVirtualVoidMethod("startPayment.(Landroid/content/Context;Libox/pro/sdk/external/PaymentContext;)V", this, ptr);
+        JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+        __args[0] = new JniArgumentValue((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object)p0).Handle);
+        __args[1] = new JniArgumentValue((p1 == null) ? IntPtr.Zero : p1.Handle);
+        _members.InstanceMethods.InvokeVirtualVoidMethod("startPayment.(Landroid/content/Context;Libox/pro/sdk/external/PaymentContext;)V", this, __args);
     }
 
     /// <summary>

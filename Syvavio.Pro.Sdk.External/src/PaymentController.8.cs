@@ -138,25 +138,23 @@ namespace Syvavio.Pro.Sdk.External
             public unsafe static PaymentController.ReaderEvent ValueOf(string p0)
             {
                 // The Java string is a local reference created only for this call.
-                IntPtr intPtr = JNIEnv.NewString(p0);
-                PaymentController.ReaderEvent result;
+                IntPtr native_p0 = JNIEnv.NewString(p0);
                 try
                 {
-                    JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-                    *ptr = new JniArgumentValue(intPtr);
-                    JniObjectReference jniObjectReference = PaymentController.ReaderEvent._members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Libox/pro/sdk/external/PaymentController$ReaderEvent;", ptr);
+                    JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                    __args[0] = new JniArgumentValue(native_p0);
+                    JniObjectReference __rm = PaymentController.ReaderEvent._members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Libox/pro/sdk/external/PaymentController$ReaderEvent;", __args);
                     // Java's valueOf throws for a name that is not a constant. That exception
                     // surfaces to the managed caller, and the local reference is still released by
                     // the finally block.
-                    result = GetObject<PaymentController.ReaderEvent>(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef);
+                    return GetObject<PaymentController.ReaderEvent>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
                     // The string reference is deleted in finally so that a throwing call does not
                     // leak a local reference.
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
-                return result;
             }
 
             [Register("values", "()[Libox/pro/sdk/external/PaymentController$ReaderEvent;", "")]
@@ -344,23 +342,23 @@ namespace Syvavio.Pro.Sdk.External
                 // parameter, so the JNI signature names the enclosing class, PaymentController:
                 // "(L<jni name of PaymentController>;)V". It is named directly, not through
                 // GetType ().DeclaringType, so an app's subclass builds the same signature.
-                string @as = "(L" + JNIEnv.GetJniName(typeof(PaymentController)) + ";)V";
+                string __id = "(L" + JNIEnv.GetJniName(typeof(PaymentController)) + ";)V";
                 // The handle is already non-zero when the Java side created this object first and
                 // the runtime is now activating its managed peer. In that case no second Java
                 // instance is created.
                 if (base.Handle == IntPtr.Zero)
                 {
-                    JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-                    *ptr = new JniArgumentValue(__self == null ? IntPtr.Zero : __self.Handle);
+                    JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                    __args[0] = new JniArgumentValue(__self == null ? IntPtr.Zero : __self.Handle);
                     // These three steps must stay in this order. StartCreateInstance allocates the
                     // Java object. SetHandle must bind it to this wrapper before
                     // FinishCreateInstance runs the Java constructor, so that callbacks made
                     // during construction find this managed peer.
-                    JniObjectReference jniObjectReference = PaymentController.ReaderHelper._members.InstanceMethods.StartCreateInstance(@as, base.GetType(), ptr);
+                    JniObjectReference __r = PaymentController.ReaderHelper._members.InstanceMethods.StartCreateInstance(__id, base.GetType(), __args);
                     // TransferLocalRef hands the local reference to this wrapper, which then holds
                     // its own reference to the Java object.
-                    base.SetHandle(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef);
-                    PaymentController.ReaderHelper._members.InstanceMethods.FinishCreateInstance(@as, this, ptr);
+                    base.SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
+                    PaymentController.ReaderHelper._members.InstanceMethods.FinishCreateInstance(__id, this, __args);
                 }
             }
             private static Delegate GetIsConnectedHandler()
@@ -462,30 +460,28 @@ namespace Syvavio.Pro.Sdk.External
 
             static bool n_ApplyTtkSettings_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
             {
-                PaymentController.ReaderHelper @object = GetObject<PaymentController.ReaderHelper>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+                PaymentController.ReaderHelper __this = GetObject<PaymentController.ReaderHelper>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
                 // A null Java string becomes a null managed string. The reference belongs to Java,
                 // so it is only read, not freed.
-                string @string = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
-                return @object.ApplyTtkSettings(@string);
+                string p0 = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
+                return __this.ApplyTtkSettings(p0);
             }
             [Register("applyTtkSettings", "(Ljava/lang/String;)Z", "GetApplyTtkSettings_Ljava_lang_String_Handler")]
             public virtual unsafe bool ApplyTtkSettings(string p0)
             {
                 // The managed string is copied into a new Java string whose local reference is
                 // released in the finally block below.
-                IntPtr intPtr = JNIEnv.NewString(p0);
-                bool result;
+                IntPtr native_p0 = JNIEnv.NewString(p0);
                 try
                 {
-                    JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-                    *ptr = new JniArgumentValue(intPtr);
-                    result = PaymentController.ReaderHelper._members.InstanceMethods.InvokeVirtualBooleanMethod("applyTtkSettings.(Ljava/lang/String;)Z", this, ptr);
+                    JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                    __args[0] = new JniArgumentValue(native_p0);
+                    return PaymentController.ReaderHelper._members.InstanceMethods.InvokeVirtualBooleanMethod("applyTtkSettings.(Ljava/lang/String;)Z", this, __args);
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
-                return result;
             }
             private static Delegate GetApplyTtkSettings_Ljava_lang_String_ZHandler()
             {
@@ -500,31 +496,29 @@ namespace Syvavio.Pro.Sdk.External
             /// </summary>
             static bool n_ApplyTtkSettings_Ljava_lang_String_Z(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, bool p1)
             {
-                PaymentController.ReaderHelper @object = GetObject<PaymentController.ReaderHelper>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-                string @string = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
-                return @object.ApplyTtkSettings(@string, p1);
+                PaymentController.ReaderHelper __this = GetObject<PaymentController.ReaderHelper>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+                string p0 = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
+                return __this.ApplyTtkSettings(p0, p1);
             }
             [Register("applyTtkSettings", "(Ljava/lang/String;Z)Z", "GetApplyTtkSettings_Ljava_lang_String_ZHandler")]
             public virtual unsafe bool ApplyTtkSettings(string p0, bool p1)
             {
-                IntPtr intPtr = JNIEnv.NewString(p0);
-                bool result;
+                IntPtr native_p0 = JNIEnv.NewString(p0);
                 try
                 {
                     // There are two slots because the signature is (String, boolean). Slot order
                     // must match the JNI signature order.
-                    JniArgumentValue* ptr = stackalloc JniArgumentValue[2];
-                    *ptr = new JniArgumentValue(intPtr);
+                    JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+                    __args[0] = new JniArgumentValue(native_p0);
                     // The boolean goes in the second slot, matching the Z in
                     // "(Ljava/lang/String;Z)Z".
-                    ptr[1] = new JniArgumentValue(p1);
-                    result = PaymentController.ReaderHelper._members.InstanceMethods.InvokeVirtualBooleanMethod("applyTtkSettings.(Ljava/lang/String;Z)Z", this, ptr);
+                    __args[1] = new JniArgumentValue(p1);
+                    return PaymentController.ReaderHelper._members.InstanceMethods.InvokeVirtualBooleanMethod("applyTtkSettings.(Ljava/lang/String;Z)Z", this, __args);
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_p0);
                 }
-                return result;
             }
             private static Delegate GetAutoConfigHandler()
             {
@@ -567,9 +561,9 @@ namespace Syvavio.Pro.Sdk.External
             {
                 // The int is placed in a single stack-allocated slot. Stack allocation is enough
                 // because the argument only lives for the duration of the call.
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-                *ptr = new JniArgumentValue(p0);
-                PaymentController.ReaderHelper._members.InstanceMethods.InvokeVirtualVoidMethod("beep.(I)V", this, ptr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                __args[0] = new JniArgumentValue(p0);
+                PaymentController.ReaderHelper._members.InstanceMethods.InvokeVirtualVoidMethod("beep.(I)V", this, __args);
             }
             private static Delegate GetExtAppCreateLinkedCard_Libox_pro_sdk_external_AttachCardContext_Handler()
             {
@@ -584,23 +578,23 @@ namespace Syvavio.Pro.Sdk.External
             /// </summary>
             static IntPtr n_ExtAppCreateLinkedCard_Libox_pro_sdk_external_AttachCardContext_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
             {
-                PaymentController.ReaderHelper @object = GetObject<PaymentController.ReaderHelper>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-                AttachCardContext object2 = GetObject<AttachCardContext>(native_p0, JniHandleOwnership.DoNotTransfer);
+                PaymentController.ReaderHelper __this = GetObject<PaymentController.ReaderHelper>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+                AttachCardContext p0 = GetObject<AttachCardContext>(native_p0, JniHandleOwnership.DoNotTransfer);
                 // Java expects a local reference it can own. ToLocalJniHandle creates one from the
                 // managed result, and a null result returns a zero handle, which Java sees as
                 // null.
-                return JNIEnv.ToLocalJniHandle(@object.ExtAppCreateLinkedCard(object2));
+                return JNIEnv.ToLocalJniHandle(__this.ExtAppCreateLinkedCard(p0));
             }
             [Register("extAppCreateLinkedCard", "(Libox/pro/sdk/external/AttachCardContext;)Libox/pro/sdk/external/hardware/reader/IExternalAppReaderHandler$PaymentOperationResult;", "GetExtAppCreateLinkedCard_Libox_pro_sdk_external_AttachCardContext_Handler")]
             public virtual unsafe ExternalAppReaderHandlerPaymentOperationResult ExtAppCreateLinkedCard(AttachCardContext p0)
             {
                 // A null context is passed to Java as a null reference. Whether that is accepted
                 // is decided on the Java side.
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-                *ptr = new JniArgumentValue((p0 != null) ? p0.Handle : IntPtr.Zero);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                __args[0] = new JniArgumentValue((p0 != null) ? p0.Handle : IntPtr.Zero);
                 // The operation result arrives as a local reference, and TransferLocalRef gives
                 // the wrapper ownership of it.
-                return GetObject<ExternalAppReaderHandlerPaymentOperationResult>(PaymentController.ReaderHelper._members.InstanceMethods.InvokeVirtualObjectMethod("extAppCreateLinkedCard.(Libox/pro/sdk/external/AttachCardContext;)Libox/pro/sdk/external/hardware/reader/IExternalAppReaderHandler$PaymentOperationResult;", this, ptr).Handle, JniHandleOwnership.TransferLocalRef);
+                return GetObject<ExternalAppReaderHandlerPaymentOperationResult>(PaymentController.ReaderHelper._members.InstanceMethods.InvokeVirtualObjectMethod("extAppCreateLinkedCard.(Libox/pro/sdk/external/AttachCardContext;)Libox/pro/sdk/external/hardware/reader/IExternalAppReaderHandler$PaymentOperationResult;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
             }
 
             private static Delegate GetExtAppRefund_Libox_pro_sdk_external_ReversePaymentContext_Handler()
@@ -616,16 +610,16 @@ namespace Syvavio.Pro.Sdk.External
             /// </summary>
             static IntPtr n_ExtAppRefund_Libox_pro_sdk_external_ReversePaymentContext_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
             {
-                PaymentController.ReaderHelper @object = GetObject<PaymentController.ReaderHelper>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-                ReversePaymentContext object2 = GetObject<ReversePaymentContext>(native_p0, JniHandleOwnership.DoNotTransfer);
-                return JNIEnv.ToLocalJniHandle(@object.ExtAppRefund(object2));
+                PaymentController.ReaderHelper __this = GetObject<PaymentController.ReaderHelper>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+                ReversePaymentContext p0 = GetObject<ReversePaymentContext>(native_p0, JniHandleOwnership.DoNotTransfer);
+                return JNIEnv.ToLocalJniHandle(__this.ExtAppRefund(p0));
             }
             [Register("extAppRefund", "(Libox/pro/sdk/external/ReversePaymentContext;)Libox/pro/sdk/external/hardware/reader/IExternalAppReaderHandler$PaymentOperationResult;", "GetExtAppRefund_Libox_pro_sdk_external_ReversePaymentContext_Handler")]
             public virtual unsafe ExternalAppReaderHandlerPaymentOperationResult ExtAppRefund(ReversePaymentContext p0)
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-                *ptr = new JniArgumentValue((p0 != null) ? p0.Handle : IntPtr.Zero);
-                return GetObject<ExternalAppReaderHandlerPaymentOperationResult>(PaymentController.ReaderHelper._members.InstanceMethods.InvokeVirtualObjectMethod("extAppRefund.(Libox/pro/sdk/external/ReversePaymentContext;)Libox/pro/sdk/external/hardware/reader/IExternalAppReaderHandler$PaymentOperationResult;", this, ptr).Handle, JniHandleOwnership.TransferLocalRef);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                __args[0] = new JniArgumentValue((p0 != null) ? p0.Handle : IntPtr.Zero);
+                return GetObject<ExternalAppReaderHandlerPaymentOperationResult>(PaymentController.ReaderHelper._members.InstanceMethods.InvokeVirtualObjectMethod("extAppRefund.(Libox/pro/sdk/external/ReversePaymentContext;)Libox/pro/sdk/external/hardware/reader/IExternalAppReaderHandler$PaymentOperationResult;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
             }
 
             private static Delegate GetExtAppSale_Libox_pro_sdk_external_PaymentContext_Handler()
@@ -641,16 +635,16 @@ namespace Syvavio.Pro.Sdk.External
             /// </summary>
             static IntPtr n_ExtAppSale_Libox_pro_sdk_external_PaymentContext_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
             {
-                PaymentController.ReaderHelper @object = GetObject<PaymentController.ReaderHelper>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-                PaymentContext object2 = GetObject<PaymentContext>(native_p0, JniHandleOwnership.DoNotTransfer);
-                return JNIEnv.ToLocalJniHandle(@object.ExtAppSale(object2));
+                PaymentController.ReaderHelper __this = GetObject<PaymentController.ReaderHelper>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+                PaymentContext p0 = GetObject<PaymentContext>(native_p0, JniHandleOwnership.DoNotTransfer);
+                return JNIEnv.ToLocalJniHandle(__this.ExtAppSale(p0));
             }
             [Register("extAppSale", "(Libox/pro/sdk/external/PaymentContext;)Libox/pro/sdk/external/hardware/reader/IExternalAppReaderHandler$PaymentOperationResult;", "GetExtAppSale_Libox_pro_sdk_external_PaymentContext_Handler")]
             public virtual unsafe ExternalAppReaderHandlerPaymentOperationResult ExtAppSale(PaymentContext p0)
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-                *ptr = new JniArgumentValue((p0 != null) ? p0.Handle : IntPtr.Zero);
-                return GetObject<ExternalAppReaderHandlerPaymentOperationResult>(PaymentController.ReaderHelper._members.InstanceMethods.InvokeVirtualObjectMethod("extAppSale.(Libox/pro/sdk/external/PaymentContext;)Libox/pro/sdk/external/hardware/reader/IExternalAppReaderHandler$PaymentOperationResult;", this, ptr).Handle, JniHandleOwnership.TransferLocalRef);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                __args[0] = new JniArgumentValue((p0 != null) ? p0.Handle : IntPtr.Zero);
+                return GetObject<ExternalAppReaderHandlerPaymentOperationResult>(PaymentController.ReaderHelper._members.InstanceMethods.InvokeVirtualObjectMethod("extAppSale.(Libox/pro/sdk/external/PaymentContext;)Libox/pro/sdk/external/hardware/reader/IExternalAppReaderHandler$PaymentOperationResult;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
             }
 
             private static Delegate GetExtAppVoid_Libox_pro_sdk_external_ReversePaymentContext_Handler()
@@ -666,16 +660,16 @@ namespace Syvavio.Pro.Sdk.External
             /// </summary>
             static IntPtr n_ExtAppVoid_Libox_pro_sdk_external_ReversePaymentContext_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
             {
-                PaymentController.ReaderHelper @object = GetObject<PaymentController.ReaderHelper>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-                ReversePaymentContext object2 = GetObject<ReversePaymentContext>(native_p0, JniHandleOwnership.DoNotTransfer);
-                return JNIEnv.ToLocalJniHandle(@object.ExtAppVoid(object2));
+                PaymentController.ReaderHelper __this = GetObject<PaymentController.ReaderHelper>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+                ReversePaymentContext p0 = GetObject<ReversePaymentContext>(native_p0, JniHandleOwnership.DoNotTransfer);
+                return JNIEnv.ToLocalJniHandle(__this.ExtAppVoid(p0));
             }
             [Register("extAppVoid", "(Libox/pro/sdk/external/ReversePaymentContext;)Libox/pro/sdk/external/hardware/reader/IExternalAppReaderHandler$PaymentOperationResult;", "GetExtAppVoid_Libox_pro_sdk_external_ReversePaymentContext_Handler")]
             public virtual unsafe ExternalAppReaderHandlerPaymentOperationResult ExtAppVoid(ReversePaymentContext p0)
             {
-                JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-                *ptr = new JniArgumentValue((p0 != null) ? p0.Handle : IntPtr.Zero);
-                return GetObject<ExternalAppReaderHandlerPaymentOperationResult>(PaymentController.ReaderHelper._members.InstanceMethods.InvokeVirtualObjectMethod("extAppVoid.(Libox/pro/sdk/external/ReversePaymentContext;)Libox/pro/sdk/external/hardware/reader/IExternalAppReaderHandler$PaymentOperationResult;", this, ptr).Handle, JniHandleOwnership.TransferLocalRef);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                __args[0] = new JniArgumentValue((p0 != null) ? p0.Handle : IntPtr.Zero);
+                return GetObject<ExternalAppReaderHandlerPaymentOperationResult>(PaymentController.ReaderHelper._members.InstanceMethods.InvokeVirtualObjectMethod("extAppVoid.(Libox/pro/sdk/external/ReversePaymentContext;)Libox/pro/sdk/external/hardware/reader/IExternalAppReaderHandler$PaymentOperationResult;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
             }
 
             /// <summary>
