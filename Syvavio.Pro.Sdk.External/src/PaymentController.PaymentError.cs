@@ -4,8 +4,230 @@ using Java.Interop;
 
 namespace Syvavio.Pro.Sdk.External {
 	public partial class PaymentController {
+		/// <summary>
+		///  An enumeration of possible payment errors one these causes the syvaVio device to end up in payment chain. Others might result
+		///  in payment errors in cases where {@link PaymentListener} is being used.  <br />
+		/// </summary>
 		// Metadata.xml XPath class reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.PaymentError']"
+		[global::Android.Runtime.Register ("syvavio/pro/sdk/external/PaymentController$PaymentError", DoNotGenerateAcw=true)]
 		public sealed partial class PaymentError : global::Java.Lang.Enum {
+
+
+			/// <summary>
+			/// Every PaymentError getter reads the Java constant named in its Register attribute on
+			/// each access. Ownership of the local reference passes to the returned wrapper, as
+			/// with the Currency constants.
+			/// </summary>
+			[global::Android.Runtime.Register ("CONNECTION_ERROR")]
+			public static global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError ConnectionError {
+				get {
+					// The text before the dot must equal the Java constant name, here
+					// CONNECTION_ERROR, and not the managed name ConnectionError.
+					const string __id = "CONNECTION_ERROR.Libox/pro/sdk/external/PaymentController$PaymentError;";
+
+					var __v = _members.StaticFields.GetObjectValue (__id);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			[global::Android.Runtime.Register ("EMV_CANCEL")]
+			public static global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError EmvCancel {
+				get {
+					const string __id = "EMV_CANCEL.Libox/pro/sdk/external/PaymentController$PaymentError;";
+
+					var __v = _members.StaticFields.GetObjectValue (__id);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			[global::Android.Runtime.Register ("EMV_CARD_BLOCKED")]
+			public static global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError EmvCardBlocked {
+				get {
+					const string __id = "EMV_CARD_BLOCKED.Libox/pro/sdk/external/PaymentController$PaymentError;";
+
+					var __v = _members.StaticFields.GetObjectValue (__id);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			[global::Android.Runtime.Register ("EMV_CARD_ERROR")]
+			public static global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError EmvCardError {
+				get {
+					const string __id = "EMV_CARD_ERROR.Libox/pro/sdk/external/PaymentController$PaymentError;";
+
+					var __v = _members.StaticFields.GetObjectValue (__id);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			[global::Android.Runtime.Register ("EMV_CARD_NOT_SUPPORTED")]
+			public static global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError EmvCardNotSupported {
+				get {
+					const string __id = "EMV_CARD_NOT_SUPPORTED.Libox/pro/sdk/external/PaymentController$PaymentError;";
+
+					var __v = _members.StaticFields.GetObjectValue (__id);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			[global::Android.Runtime.Register ("EMV_DECLINED")]
+			public static global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError EmvDeclined {
+				get {
+					const string __id = "EMV_DECLINED.Libox/pro/sdk/external/PaymentController$PaymentError;";
+
+					var __v = _members.StaticFields.GetObjectValue (__id);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			[global::Android.Runtime.Register ("EMV_DEVICE_ERROR")]
+			public static global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError EmvDeviceError {
+				get {
+					const string __id = "EMV_DEVICE_ERROR.Libox/pro/sdk/external/PaymentController$PaymentError;";
+
+					var __v = _members.StaticFields.GetObjectValue (__id);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			[global::Android.Runtime.Register ("EMV_ERROR")]
+			public static global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError EmvError {
+				get {
+					const string __id = "EMV_ERROR.Libox/pro/sdk/external/PaymentController$PaymentError;";
+
+					var __v = _members.StaticFields.GetObjectValue (__id);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			[global::Android.Runtime.Register ("EMV_NOT_ALLOWED")]
+			public static global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError EmvNotAllowed {
+				get {
+					const string __id = "EMV_NOT_ALLOWED.Libox/pro/sdk/external/PaymentController$PaymentError;";
+
+					var __v = _members.StaticFields.GetObjectValue (__id);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			[global::Android.Runtime.Register ("EMV_TERMINATED")]
+			public static global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError EmvTerminated {
+				get {
+					const string __id = "EMV_TERMINATED.Libox/pro/sdk/external/PaymentController$PaymentError;";
+
+					var __v = _members.StaticFields.GetObjectValue (__id);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			[global::Android.Runtime.Register ("EMV_ZERO_TRAN_EMV")]
+			public static global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError EmvZeroTranEmv {
+				get {
+					const string __id = "EMV_ZERO_TRAN_EMV.Libox/pro/sdk/external/PaymentController$PaymentError;";
+
+					var __v = _members.StaticFields.GetObjectValue (__id);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			/// <summary>
+			/// EXT_APP_FAILED is read like the other errors; only the Java constant name in the
+			/// Register string and the __id differs.
+			/// </summary>
+			[global::Android.Runtime.Register ("EXT_APP_FAILED")]
+			public static global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError ExtAppFailed {
+				get {
+					const string __id = "EXT_APP_FAILED.Libox/pro/sdk/external/PaymentController$PaymentError;";
+
+					var __v = _members.StaticFields.GetObjectValue (__id);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			[global::Android.Runtime.Register ("INVALID_AMOUNT")]
+			public static global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError InvalidAmount {
+				get {
+					const string __id = "INVALID_AMOUNT.Libox/pro/sdk/external/PaymentController$PaymentError;";
+
+					var __v = _members.StaticFields.GetObjectValue (__id);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			[global::Android.Runtime.Register ("INVALID_INPUT_TYPE")]
+			public static global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError InvalidInputType {
+				get {
+					const string __id = "INVALID_INPUT_TYPE.Libox/pro/sdk/external/PaymentController$PaymentError;";
+
+					var __v = _members.StaticFields.GetObjectValue (__id);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			[global::Android.Runtime.Register ("NFC_LIMIT_EXCEEDED")]
+			public static global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError NfcLimitExceeded {
+				get {
+					const string __id = "NFC_LIMIT_EXCEEDED.Libox/pro/sdk/external/PaymentController$PaymentError;";
+
+					var __v = _members.StaticFields.GetObjectValue (__id);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			[global::Android.Runtime.Register ("NFC_NOT_ALLOWED")]
+			public static global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError NfcNotAllowed {
+				get {
+					const string __id = "NFC_NOT_ALLOWED.Libox/pro/sdk/external/PaymentController$PaymentError;";
+
+					var __v = _members.StaticFields.GetObjectValue (__id);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			[global::Android.Runtime.Register ("NO_SUCH_TRANSACTION")]
+			public static global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError NoSuchTransaction {
+				get {
+					const string __id = "NO_SUCH_TRANSACTION.Libox/pro/sdk/external/PaymentController$PaymentError;";
+
+					var __v = _members.StaticFields.GetObjectValue (__id);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			[global::Android.Runtime.Register ("RESUBMIT_FAILED")]
+			public static global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError ResubmitFailed {
+				get {
+					const string __id = "RESUBMIT_FAILED.Libox/pro/sdk/external/PaymentController$PaymentError;";
+
+					var __v = _members.StaticFields.GetObjectValue (__id);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			[global::Android.Runtime.Register ("SERVER_ERROR")]
+			public static global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError ServerError {
+				get {
+					const string __id = "SERVER_ERROR.Libox/pro/sdk/external/PaymentController$PaymentError;";
+
+					var __v = _members.StaticFields.GetObjectValue (__id);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			/// <summary>
+			/// SWIPE_NOT_ALLOWED is read the same way, with the Register string and __id naming the
+			/// same Java constant.
+			/// </summary>
+			[global::Android.Runtime.Register ("SWIPE_NOT_ALLOWED")]
+			public static global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError SwipeNotAllowed {
+				get {
+					const string __id = "SWIPE_NOT_ALLOWED.Libox/pro/sdk/external/PaymentController$PaymentError;";
+
+					var __v = _members.StaticFields.GetObjectValue (__id);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
 			// Metadata.xml XPath field reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.PaymentError']/field[@name='TRANSACTION_NULL_OR_EMPTY']"
 			[Register ("TRANSACTION_NULL_OR_EMPTY")]
 			public static global::Syvavio.Pro.Sdk.External.PaymentController.PaymentError TransactionNullOrEmpty {

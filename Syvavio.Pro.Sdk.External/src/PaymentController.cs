@@ -4,6 +4,42 @@ using Java.Interop;
 
 namespace Syvavio.Pro.Sdk.External
 {
+	/// <summary>
+	/// 
+	///  <para> Handles calls from the application to start, control and query payments ( {@link #sale} methods).
+	///  This class also provide methods to request application configuration details of the syvaVio device
+	///  ( {@link #requestMerchantConfiguration}). This class also provide methods required to request for logging of the SDK ( { @link #requestApplicationVersion})
+	///  syvaVio device.
+	///  <br />
+	///  There are several ways to start a sale:
+	///  <ul>
+	///  <li> Without calling the the syvaVio Backend.</li>
+	///  <li> By calling the the syvaVio Backend to obtain an invoice for the sale. This is the recommended alternative. Hence the calls to
+	///      start, control and query payments are dependent on the {@link PaymentListener} interface for notifications. The calls to obtain application
+	///       cofiguration and debug version informations are also dependent on the {@link ConfigurationListener} interface for notifications. </li>
+	///
+	///  </ul>
+	///  There is a shortcut method of starting a sale, see {@link #sale(Activity, BigDecimal)}, where is does not make a call to backend but 
+	///  returns a dialog for user input.
+	///
+	///
+	///
+	///  <h2>Sales without backend</h2>
+	///  When the current settings on the syvaVio device dictates that sales can be started without connecting to the syvaVio backend
+	///  and the application has the rigth to do so, method {@link #sale(Activity, BigDecimal)} will return a dialog that the client
+	///  application is supposed to <br />
+	///  This method is desirable in cases where no connection to the {@link PaymentController#setBackEndUrl(URL)} is available
+	///  at the time of the sale or if that method is slow to respond.)
+	///  <br />
+	///
+	///  <h2>Sales with acquiring invoice from backend</h2>
+	///  The backend requires that sale transactions start by getting an invoice by calling at the <br />
+	///  This method is desirable in cases where the sales should be linked to a shopping basket or connected to other similar
+	///  details.<br />
+	///  NOTE: This method requires that the {@link PaymentController} has been configured with a backend URL.
+	///  <br />
+	/// </para></summary>
+	// Metadata.xml XPath class reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController']"
 	[global::Android.Runtime.Register ("syvavio/pro/sdk/external/PaymentController", DoNotGenerateAcw=true)]
 	public partial class PaymentController : global::Java.Lang.Object {
 
@@ -125,6 +161,11 @@ namespace Syvavio.Pro.Sdk.External
 				_members.StaticFields.SetValue ("MAX_EMV_RETRIES.I", value);
 			}
 		}
+
+		/// <summary>
+		/// JNI member lookups for the Java PaymentController class, mapped to this managed type.
+		/// </summary>
+		static readonly JniPeerMembers _members = new XAPeerMembers ("syvavio/pro/sdk/external/PaymentController", typeof (PaymentController));
 
 		/// <summary>
 		/// Hides the base member of the same name, so helpers in this binding get this class's JNI
