@@ -1,6 +1,4 @@
-using System;
 using Android.Runtime;
-using Java.Interop;
 
 namespace Syvavio.Pro.Sdk.External {
 

@@ -243,6 +243,17 @@ namespace Syvavio.Pro.Sdk.External
             }
 
             /// <summary>
+            /// This handler is cached lazily like the others, so the native registration reuses one
+            /// delegate.
+            /// </summary>
+            private static Delegate GetOnAutoConfigErrorHandler()
+            {
+                if (cb_onAutoConfigError == null)
+                    cb_onAutoConfigError = JNINativeWrapper.CreateDelegate((Action<IntPtr, IntPtr>)n_OnAutoConfigError);
+                return cb_onAutoConfigError;
+            }
+
+            /// <summary>
             /// The native stubs below run when Java invokes the listener method; they look up the
             /// managed peer for the Java object and forward to the virtual method, so overrides in
             /// subclasses receive the call.

@@ -7,6 +7,12 @@ using Java.Interop;
 namespace Syvavio.Pro.Sdk.External {
 	public partial class PaymentController : global::Java.Lang.Object {
 		public partial class ReaderHelper : global::Java.Lang.Object, global::Syvavio.Pro.Sdk.External.Hardware.Reader.IReaderListener {
+			/// <summary>
+			/// The member table for the ReaderHelper Java class. Every method ID of the class is
+			/// resolved through it on first use.
+			/// </summary>
+			static readonly JniPeerMembers _members = new XAPeerMembers ("syvavio/pro/sdk/external/PaymentController$ReaderHelper", typeof (ReaderHelper));
+
 			// Metadata.xml XPath method reference: path="/api/package[@name='syvavio.pro.sdk.external']/class[@name='PaymentController.ReaderHelper']/method[@name='onReturnNFCApduResult' and count(parameter)=3 and parameter[1][@type='boolean'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='int']]"
 			[Register ("onReturnNFCApduResult", "(ZLjava/lang/String;I)V", "GetOnReturnNFCApduResult_ZLjava_lang_String_IHandler")]
 			public virtual unsafe void OnReturnNFCApduResult (bool p0, string p1, int p2)
@@ -733,6 +739,116 @@ namespace Syvavio.Pro.Sdk.External {
 				return JNIEnv.ToLocalJniHandle (__this.TtkSale ());
 			}
 #pragma warning restore 0169
+
+			/// <summary>
+			/// The result reference is adopted and released by the wrapper.
+			/// </summary>
+			[Register ("ttkSale", "()Libox/pro/sdk/external/hardware/reader/ITtkReaderHandler$PaymentOperationResult;", "GetTtkSaleHandler")]
+			public virtual unsafe global::Syvavio.Pro.Sdk.External.Hardware.Reader.TtkReaderHandlerPaymentOperationResult? TtkSale ()
+			{
+				const string __id = "ttkSale.()Libox/pro/sdk/external/hardware/reader/ITtkReaderHandler$PaymentOperationResult;";
+				try {
+					// With no arguments, null is passed for the argument array.
+					JniObjectReference __result = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Hardware.Reader.TtkReaderHandlerPaymentOperationResult> (__result.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
+#pragma warning disable 0169
+			/// <summary>
+			/// This creates the native callback delegate once and caches it, so every registration
+			/// reuses the same instance. The delegate signature (env, this, string) -&gt; object
+			/// must match the n_ method exactly, or marshalling breaks.
+			/// </summary>
+			static Delegate GetTtkSettlement_Ljava_lang_String_Handler ()
+			{
+				if (cb_ttkSettlement_Ljava_lang_String_ == null)
+					cb_ttkSettlement_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_TtkSettlement_Ljava_lang_String_);
+				return cb_ttkSettlement_Ljava_lang_String_;
+			}
+
+			/// <summary>
+			/// Invoked from Java when the Java side calls ttkSettlement on an object bound to this
+			/// class. Both handles are borrowed from the caller, so DoNotTransfer is used and
+			/// nothing here deletes them.
+			/// </summary>
+			static IntPtr n_TtkSettlement_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			{
+				// This resolves the existing managed peer for the Java object, so a managed
+				// subclass override of TtkSettlement runs rather than the base binding.
+				global::Syvavio.Pro.Sdk.External.PaymentController.ReaderHelper __this = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderHelper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::System.String? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+				// The managed result is handed back as a new local reference that the JNI caller
+				// owns. A null result becomes a null handle, so Java sees null.
+				return JNIEnv.ToLocalJniHandle (__this.TtkSettlement (p0));
+			}
+#pragma warning restore 0169
+
+			/// <summary>
+			/// The JNI signature in this attribute and the __id below must stay identical, or the
+			/// method lookup fails at runtime.
+			/// </summary>
+			[Register ("ttkSettlement", "(Ljava/lang/String;)Libox/pro/sdk/external/hardware/reader/ITtkReaderHandler$Result;", "GetTtkSettlement_Ljava_lang_String_Handler")]
+			public virtual unsafe global::Syvavio.Pro.Sdk.External.Hardware.Reader.TtkReaderHandlerResult? TtkSettlement (string? p0)
+			{
+				const string __id = "ttkSettlement.(Ljava/lang/String;)Libox/pro/sdk/external/hardware/reader/ITtkReaderHandler$Result;";
+				// The managed string is copied into a new Java string. A null p0 gives a null
+				// handle, so ttkSettlement receives null.
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (native_p0);
+					// The call is dispatched virtually, so a Java subclass override of
+					// ttkSettlement takes effect.
+					JniObjectReference __result = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
+					// The returned local reference is adopted (TransferLocalRef) and released by
+					// the wrapper. A null return yields null.
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Hardware.Reader.TtkReaderHandlerResult> (__result.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+					// This frees the local reference in finally, so it is released even when the
+					// Java call throws. Local reference slots are limited per JNI frame.
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+
+#pragma warning disable 0169
+			/// <summary>
+			/// Same lazy cache as the settlement handler, with no argument after env and this
+			/// because ttkVoid takes no parameters.
+			/// </summary>
+			static Delegate GetTtkVoidHandler ()
+			{
+				if (cb_ttkVoid == null)
+					cb_ttkVoid = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_TtkVoid);
+				return cb_ttkVoid;
+			}
+
+			/// <summary>
+			/// The this handle is borrowed from Java (DoNotTransfer), and the returned object is
+			/// converted to a fresh local reference owned by the caller.
+			/// </summary>
+			static IntPtr n_TtkVoid (IntPtr jnienv, IntPtr native__this)
+			{
+				global::Syvavio.Pro.Sdk.External.PaymentController.ReaderHelper __this = global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.PaymentController.ReaderHelper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				return JNIEnv.ToLocalJniHandle (__this.TtkVoid ());
+			}
+#pragma warning restore 0169
+
+			/// <summary>
+			/// The connector name must equal the static handler method name, because it is looked
+			/// up by that string when Java overrides are registered.
+			/// </summary>
+			[Register ("ttkVoid", "()Libox/pro/sdk/external/hardware/reader/ITtkReaderHandler$PaymentOperationResult;", "GetTtkVoidHandler")]
+			public virtual unsafe global::Syvavio.Pro.Sdk.External.Hardware.Reader.TtkReaderHandlerPaymentOperationResult? TtkVoid ()
+			{
+				const string __id = "ttkVoid.()Libox/pro/sdk/external/hardware/reader/ITtkReaderHandler$PaymentOperationResult;";
+				try {
+					JniObjectReference __result = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::Syvavio.Pro.Sdk.External.Hardware.Reader.TtkReaderHandlerPaymentOperationResult> (__result.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
 		}
 	}
 }
